@@ -5,8 +5,6 @@ using System.Data;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using EVRATRO.db;
-using EVRATRO.Models.Controls;
 using EVRATRO.Controller;
 using System.Drawing;
 using Neodynamic.WinControls.BarcodeProfessional;

@@ -19,7 +19,6 @@ using EVRATRO.View.Controls._1366;
 using EVRATRO.View.Dashboard;
 using EVRATRO.Controller;
 using EVRATRO.View.Controls;
-using EVRATRO.View.Pages;
 using Point = System.Drawing.Point;
 
 namespace EVRATRO.Models

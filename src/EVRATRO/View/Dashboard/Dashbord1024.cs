@@ -284,13 +284,13 @@ namespace EVRATRO.View.Dashboard
                 }
                 else if (b.Name.Equals("bt_f6"))//help
                 {
-                    // The help button opens TicketHistory, while the F6 key opens UserHelp.
-                    if (TicketHistory.Singleton == null)
+                    // The help button opens the ticket-claim window, while the F6 key opens UserHelp.
+                    if (TicketClaim.Singleton == null)
                     {
-                        TicketHistory.Instance().Show();
+                        TicketClaim.Instance().Show();
                     }
                     else
-                        TicketHistory.Singleton.Activate();
+                        TicketClaim.Singleton.Activate();
                 }
                 else if (b.Name.Equals("bt_f7"))//result chart
                 {

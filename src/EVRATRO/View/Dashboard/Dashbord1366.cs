@@ -280,12 +280,12 @@ namespace EVRATRO.View.Dashboard
                 }
                 else if (btn.Name.Equals("bt_f6"))
                 {
-                    // The F6 key opens UserHelp, but this button opens TicketHistory.
-                    if (TicketHistory.Singleton == null)
+                    // The F6 key opens UserHelp, but this button opens the ticket-claim window.
+                    if (TicketClaim.Singleton == null)
                     {
-                        TicketHistory.Instance().Show();
+                        TicketClaim.Instance().Show();
                     }
-                    else TicketHistory.Singleton.Activate();
+                    else TicketClaim.Singleton.Activate();
                 }
                 else if (btn.Name.Equals("bt_f7"))
                 {

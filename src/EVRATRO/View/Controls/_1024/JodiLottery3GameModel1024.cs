@@ -1,10 +1,5 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using EVRATRO.View.Controls;
-using EVRATRO.Controllers.Common;
-using EVRATRO.Models;
-using EVRATRO.View.Controls._1018;
-using EVRATRO.Classes.Printing;
 
 namespace EVRATRO.View.Controls._1024
 {
@@ -211,6 +206,12 @@ namespace EVRATRO.View.Controls._1024
         /// designer adds none, which is why Dispose checks it before use.
         /// </summary>
         private IContainer components;
+
+        public JodiLottery3GameModel1024()
+        {
+            // Builds the layout, so it must run before the panel is shown or used.
+            this.InitializeComponent();
+        }
 
         /// <summary>
         /// Standard designer dispose pattern. Managed components are released only when disposing

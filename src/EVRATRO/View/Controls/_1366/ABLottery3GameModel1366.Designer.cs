@@ -1,6 +1,6 @@
-namespace EvraTro.View.Controls._1024
+namespace EVRATRO.View.Controls._1366
 {
-    partial class ABLottery3GameModel1024
+    partial class ABLottery3GameModel1366
     {
         private System.Windows.Forms.Panel panel1;
         public System.Windows.Forms.Label lbl_UserId;
@@ -274,7 +274,7 @@ namespace EvraTro.View.Controls._1024
             // 
             // panel1
             // 
-            this.panel1.BackgroundImage = global::EvraTro.Properties.Resources.ander;
+            this.panel1.BackgroundImage = global::EVRATRO.Properties.Resources.ander;
             this.panel1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.panel1.Controls.Add(this.lbl_Tr5);
             this.panel1.Controls.Add(this.lbl_Tr4);
@@ -1981,12 +1981,12 @@ namespace EvraTro.View.Controls._1024
             this.lbl_UserBalance.Text = "0.0";
             this.lbl_UserBalance.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // ABLottery3GameModel1024
+            // ABLottery3GameModel1366
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.panel1);
-            this.Name = "ABLottery3GameModel1024";
+            this.Name = "ABLottery3GameModel1366";
             this.Size = new System.Drawing.Size(1333, 601);
             this.panel1.ResumeLayout(false);
             this.panel1.PerformLayout();

@@ -1,11 +1,10 @@
 using System.Windows.Forms;
-using System.Data.SqlServerCe;
 
-namespace EvraTro.View.Controls._1024
+namespace EVRATRO.View.Controls._1366
 {
-    public partial class ABLottery3GameModel1024 : UserControl
+    public partial class ABLottery3GameModel1366 : UserControl
     {
-        public ABLottery3GameModel1024()
+        public ABLottery3GameModel1366()
         {
             // Creates every public box and label; all stay null until this runs.
             InitializeComponent();
