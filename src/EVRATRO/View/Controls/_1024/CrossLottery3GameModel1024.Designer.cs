@@ -109,7 +109,7 @@ namespace EVRATRO.View.Controls._1024
 			this.pnl_Grid.SuspendLayout();
 			this.pnl_Footer.SuspendLayout();
 			this.SuspendLayout();
-			// panels: the grid panel comes first in tab order
+			// Panels. The grid panel has TabIndex 0, so the bet slip gets the focus first.
 			this.pnl_Header.Controls.Add(this.cap_UserId);
 			this.pnl_Header.Controls.Add(this.lbl_UserId);
 			this.pnl_Header.Controls.Add(this.cap_UserBalance);
@@ -205,7 +205,7 @@ namespace EVRATRO.View.Controls._1024
 			this.pnl_Footer.Name = "pnl_Footer";
 			this.pnl_Footer.Size = new Size(994, 58);
 			this.pnl_Footer.TabIndex = 2;
-			// header: a caption above each value
+			// Header: a caption above each value the model writes.
 			this.cap_UserId.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular);
 			this.cap_UserId.ForeColor = Color.DimGray;
 			this.cap_UserId.Location = new Point(4, 4);
@@ -336,7 +336,8 @@ namespace EVRATRO.View.Controls._1024
 			this.txt_MoreHand.Size = new Size(52, 22);
 			this.txt_MoreHand.TabIndex = 1;
 			this.txt_MoreHand.TextAlign = HorizontalAlignment.Center;
-			// grid: rows ST, BX, AB, BC, AC; columns A, B, C, Qty, Amount, Count, Bet
+			// Grid: rows ST, BX, AB, BC, AC under columns A, B, C, Qty, Amount, Count, Bet. An entry
+			// box's TabIndex is its CRSBetBoxDictionary key; the amounts (17-21) are read-only and Tab skips them.
 			this.cap_ColA.Location = new Point(58, 8);
 			this.cap_ColA.Name = "cap_ColA";
 			this.cap_ColA.Size = new Size(100, 22);
@@ -640,7 +641,7 @@ namespace EVRATRO.View.Controls._1024
 			this.lbl_TAmt.Size = new Size(80, 24);
 			this.lbl_TAmt.Text = "0";
 			this.lbl_TAmt.TextAlign = ContentAlignment.MiddleCenter;
-			// footer
+			// Footer: Joda, the claim barcode and the message line.
 			this.chk_CRSJoda.Location = new Point(12, 16);
 			this.chk_CRSJoda.Name = "chk_CRSJoda";
 			this.chk_CRSJoda.Size = new Size(80, 24);
