@@ -306,7 +306,6 @@ namespace EVRATRO.Models
         {
             CtrButton["bt_Login"].Enabled = true;
             CtrButton["bt_Login"].Cursor = Cursors.Default;
-            LoginFlage = false;
         }
 
         //Timer Event to check online Status
