@@ -7,6 +7,7 @@
  * answers an unsupported mode. Nothing on the screen is changed.
  */
 #include <X11/Xlib.h>
+#include <unistd.h>
 
 #define DISP_CHANGE_SUCCESSFUL 0
 #define DISP_CHANGE_FAILED (-1)
@@ -43,10 +44,18 @@ typedef struct
     int dmDisplayFrequency;
 } DEVMODE1;
 
-/* Reads the size and depth of the X screen; 0 when no display can be opened. */
+/*
+ * Reads the size and depth of the X screen; 0 when no display can be opened. A connection made
+ * right after another one closed is sometimes refused, so a refusal is retried a few times.
+ */
 static int screen_mode(int *width, int *height, int *depth)
 {
     Display *display = XOpenDisplay(NULL);
+    for (int tries = 0; display == NULL && tries < 10; tries++)
+    {
+        usleep(20000);
+        display = XOpenDisplay(NULL);
+    }
     if (display == NULL)
         return 0;
     int screen = DefaultScreen(display);

@@ -34,14 +34,7 @@ namespace EVRATRO.Tests
             int port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
 
-            // The shell stops the server once the tests' end closes its input.
-            server = Process.Start(new ProcessStartInfo("sh", "-c 'mono \"$0\" \"$@\" & read _; kill $!' \"" + Path.Combine(dir, "LotteryServer.exe") + "\" --port " + port + " --interval 1 --data \"" + dataFile + "\"")
-            {
-                UseShellExecute = false,
-                RedirectStandardInput = true,
-                RedirectStandardOutput = true,
-                RedirectStandardError = true,
-            });
+            server = StartChild("mono \"" + Path.Combine(dir, "LotteryServer.exe") + "\" --port " + port + " --interval 1 --data \"" + dataFile + "\"");
             server.ErrorDataReceived += (s, e) => { };
             server.BeginErrorReadLine();
             string line;
@@ -52,6 +45,21 @@ namespace EVRATRO.Tests
                 throw new InvalidOperationException("the stand-in server did not start");
             new Thread(() => server.StandardOutput.ReadToEnd()) { IsBackground = true }.Start();
             Settings.Default["EVRATRO_ServiceReference_Service"] = "http://127.0.0.1:" + port + "/Service.asmx";
+        }
+
+        /// <summary>
+        /// Starts a command whose output the caller reads; a shell stops it once the tests' end
+        /// closes its input.
+        /// </summary>
+        public static Process StartChild(string command)
+        {
+            return Process.Start(new ProcessStartInfo("sh", "-c '" + command + " & read _; kill $!'")
+            {
+                UseShellExecute = false,
+                RedirectStandardInput = true,
+                RedirectStandardOutput = true,
+                RedirectStandardError = true,
+            });
         }
     }
 }

@@ -95,6 +95,7 @@ namespace EVRATRO.View.Dashboard
             this.txt_ClaimAllBarcode.Size = new System.Drawing.Size(127, 26);
             this.txt_ClaimAllBarcode.TabIndex = 463;
             this.txt_ClaimAllBarcode.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.txt_ClaimAllBarcode.TextChanged += new System.EventHandler(this.txt_ClaimBarCode_TextChanged);
             // 
             // label261
             // 

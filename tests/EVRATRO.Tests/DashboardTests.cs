@@ -1,0 +1,78 @@
+using System;
+using System.Diagnostics;
+using System.Linq;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
+using EVRATRO.Controller;
+using EVRATRO.View.Dashboard;
+using Xunit;
+
+namespace EVRATRO.Tests
+{
+    public class DashboardTests
+    {
+        public DashboardTests()
+        {
+            StandIn.Start();
+            Ui.ClearMessages();
+        }
+
+        [DllImport("libc")]
+        static extern int setenv(string name, string value, int overwrite);
+
+        /// <summary>
+        /// Runs the action with $DISPLAY pointing at an X screen of this size, which the display's
+        /// stand-in (libuser32.so) reads.
+        /// </summary>
+        static void OnScreen(string size, Action action)
+        {
+            // The program's own windows stay on the tests' display.
+            Ui.Run(() => { });
+            Process xvfb = StandIn.StartChild("Xvfb -displayfd 1 -screen 0 " + size + "x24");
+            string display = Environment.GetEnvironmentVariable("DISPLAY");
+            try
+            {
+                setenv("DISPLAY", ":" + xvfb.StandardOutput.ReadLine(), 1);
+                action();
+            }
+            finally
+            {
+                setenv("DISPLAY", display, 1);
+                xvfb.StandardInput.Close();
+            }
+        }
+
+        [Fact]
+        public void TheLayoutFollowsTheDisplay()
+        {
+            OnScreen("1366x768", () => Assert.Equal("1366x768", Ui.Run(() => UtilityController.WindowResolution())));
+            OnScreen("1024x768", () => Assert.Equal("1024x768", Ui.Run(() => UtilityController.WindowResolution())));
+        }
+
+        [Fact]
+        public void OnA1024ScreenTheFooterBoxClaimsAWonTicketOnce()
+        {
+            string barcode = Tickets.WonBarcode();
+            Dashbord1024 dashboard = null;
+            OnScreen("1024x768", () =>
+            {
+                LoginTests.Login("dealer", "1234");
+                Ui.WaitFor(() => Application.OpenForms.OfType<Dashbord1024>().Any(f => f.Visible && f.Text.EndsWith("1024x768"))); 
+                dashboard = Ui.OpenForm<Dashbord1024>();
+            });
+            TabControl tabs = Ui.Run(() => dashboard.Controls.OfType<TabControl>().Single());
+            Assert.Equal(new[] { "AB", "JODI", "CROSS" }, Ui.Run(() => tabs.TabPages.Cast<TabPage>().Select(t => t.Text).ToArray()));
+            string balance = new WebServiceController().TextResponse("101", "userbalance");
+
+            Ui.Run(() => dashboard.txt_ClaimAllBarcode.Text = barcode);
+            Ui.WaitFor(() => dashboard.txt_ClaimAllBarcode.Text == "");
+            Assert.Equal("90", dashboard.WinStatus);
+            Assert.Equal(double.Parse(balance) + 90, double.Parse(new WebServiceController().TextResponse("101", "userbalance")));
+
+            Ui.Run(() => dashboard.txt_ClaimAllBarcode.Text = barcode);
+            Ui.WaitForMessage("This ticket is already claimed.");
+            Ui.WaitFor(() => dashboard.txt_ClaimAllBarcode.Text == "");
+            Ui.Run(() => dashboard.Hide());
+        }
+    }
+}
