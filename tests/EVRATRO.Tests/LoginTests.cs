@@ -60,7 +60,9 @@ namespace EVRATRO.Tests
             TabControl tabs = Ui.Run(() => dashboard.Controls.OfType<TabControl>().Single());
             Assert.Equal(new[] { "AB", "JODI", "CROSS" }, Ui.Run(() => tabs.TabPages.Cast<TabPage>().Select(t => t.Text).ToArray()));
             Assert.Equal(new[] { "tab_7", "tab_9", "tab_10" }, Ui.Run(() => tabs.TabPages.Cast<TabPage>().Select(t => t.Name).ToArray()));
-            Assert.Equal("EVRATRO Lottery Counter 101 1.0.0.0 1366x768", Ui.Run(() => dashboard.Text));
+            Assert.Equal("EVRATRO Lottery Counter 101 " + Application.ProductVersion + " 1366x768", Ui.Run(() => dashboard.Text));
+            // The program's build carries the version that the server's data holds.
+            Assert.Equal(StandIn.AppVersion, typeof(UserLogin).Assembly.GetName().Version.ToString());
             Assert.Equal("dealer", Settings.Default.UserName);
             Assert.Equal("6", GlobalVarController.GlobalInstance["RoleId"]);
             // The shown tab's game is bound to its view: the AB model shows the dealer.

@@ -4,6 +4,7 @@ using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
+using System.Windows.Forms;
 using System.Xml.Linq;
 using EVRATRO.Properties;
 
@@ -16,15 +17,21 @@ namespace EVRATRO.Tests
     static class StandIn
     {
         public const int BFTimeOut = 5;
+        /// <summary>The AppVersion of the shipped data.</summary>
+        public static string AppVersion;
         static Process server;
 
         public static void Start()
         {
             if (server != null)
                 return;
-            string dir = AppDomain.CurrentDomain.BaseDirectory;
-            // The shipped data, with betting open until 5 seconds before each draw.
+            string dir = Path.GetDirectoryName(typeof(StandIn).Assembly.Location);
+            // The shipped data, with betting open until 5 seconds before each draw. The program
+            // compares the server's AppVersion with the version of the process it runs in,
+            // here the test host's.
             XDocument data = XDocument.Load(Path.Combine(dir, "data.xml"));
+            AppVersion = data.Root.Attribute("AppVersion").Value;
+            data.Root.SetAttributeValue("AppVersion", Application.ProductVersion);
             data.Root.SetAttributeValue("BFTimeOut", BFTimeOut);
             string dataFile = Path.Combine(Path.GetTempPath(), "evratro-tests-data.xml");
             data.Save(dataFile);

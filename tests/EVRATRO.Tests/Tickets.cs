@@ -25,8 +25,8 @@ namespace EVRATRO.Tests
         {
             WebServiceController server = new WebServiceController();
             string[] time;
-            // Wait out the closed seconds before a draw.
-            while ((time = server.TextResponse("3", "drawtimetable").Split('_'))[0] == "Time Out")
+            // Wait out the seconds before a draw, when betting closes.
+            while ((time = server.TextResponse("3", "drawtimetable").Split('_'))[0] == "Time Out" || TimeSpan.Parse(time[2]).TotalSeconds < 15)
                 Thread.Sleep(500);
             DataTable draws = server.TableResponse("3", "moredrawtimetable");
             return new[] { draws.Rows[0]["time"].ToString(), time[1] };
