@@ -2,7 +2,6 @@
 // members the game models call. The bars are encoded by ZXing.Net and drawn on the canvas given.
 using System;
 using System.Drawing;
-using System.Drawing.Drawing2D;
 
 namespace Neodynamic.WinControls.BarcodeProfessional
 {
@@ -38,25 +37,25 @@ namespace Neodynamic.WinControls.BarcodeProfessional
             bool[] modules = Symbology == Symbology.Code39
                 ? new ZXing.OneD.Code39Writer().encode(Code)
                 : new ZXing.OneD.Code128Writer().encode(Code);
-            GraphicsState state = g.Save();
-            g.PageUnit = BarcodeUnit == BarcodeUnit.Inch ? GraphicsUnit.Inch : GraphicsUnit.Millimeter;
-            g.PageScale = BarcodeUnit == BarcodeUnit.Inch ? 1f : 10f;
-            float width = (float)BarWidth * modules.Length;
-            float textHeight = font.GetHeight(g);
+            // Page units per BarcodeUnit; Display is a hundredth of an inch on a printer's page.
+            float perInch = g.PageUnit == GraphicsUnit.Display ? 100f
+                : g.PageUnit == GraphicsUnit.Inch ? 1f
+                : g.PageUnit == GraphicsUnit.Millimeter ? 25.4f
+                : g.DpiX;
+            float unit = perInch / g.PageScale / (BarcodeUnit == BarcodeUnit.Inch ? 1f : 2.54f);
+
+            float left = location.X * unit, top = location.Y * unit, module = (float)BarWidth * unit, height = (float)BarHeight * unit;
+            float width = module * modules.Length;
+            SizeF text = g.MeasureString(Code, font);
             bool textAbove = CodeAlignment != Alignment.BelowRight;
-            float barTop = location.Y + (textAbove ? textHeight : 0f);
+            float barTop = top + (textAbove ? text.Height : 0f);
             for (int i = 0; i < modules.Length; i++)
             {
                 if (modules[i])
-                    g.FillRectangle(Brushes.Black, location.X + (float)(i * BarWidth), barTop, (float)BarWidth, (float)BarHeight);
+                    g.FillRectangle(Brushes.Black, left + i * module, barTop, module, height);
             }
-            using (StringFormat format = new StringFormat())
-            {
-                format.Alignment = textAbove ? StringAlignment.Center : StringAlignment.Far;
-                float textTop = textAbove ? location.Y : barTop + (float)BarHeight;
-                g.DrawString(Code, font, Brushes.Black, new RectangleF(location.X, textTop, width, textHeight), format);
-            }
-            g.Restore(state);
+            float textLeft = left + (textAbove ? (width - text.Width) / 2 : width - text.Width);
+            g.DrawString(Code, font, Brushes.Black, textLeft, textAbove ? top : barTop + height);
         }
 
         public void Dispose()

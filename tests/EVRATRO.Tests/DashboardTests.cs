@@ -4,6 +4,7 @@ using System.Linq;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using EVRATRO.Controller;
+using EVRATRO.Models;
 using EVRATRO.View.Dashboard;
 using Xunit;
 
@@ -62,6 +63,9 @@ namespace EVRATRO.Tests
             });
             TabControl tabs = Ui.Run(() => dashboard.Controls.OfType<TabControl>().Single());
             Assert.Equal(new[] { "AB", "JODI", "CROSS" }, Ui.Run(() => tabs.TabPages.Cast<TabPage>().Select(t => t.Text).ToArray()));
+            // The AB game, shown first, is bound to its 1024 view.
+            BaseModel ab = GlobalVarController.GlobalBaseModel["7"];
+            Ui.WaitFor(() => ab.ablottery3Game1024 != null && ab.ablottery3Game1024.lbl_UserId.Text == "dealer");
             string balance = new WebServiceController().TextResponse("101", "userbalance");
 
             Ui.Run(() => dashboard.txt_ClaimAllBarcode.Text = barcode);

@@ -78,7 +78,15 @@ namespace EVRATRO.Tests
         /// <summary>Waits for a message box with this text and forgets it.</summary>
         public static void WaitForMessage(string text, int seconds = 30)
         {
-            WaitFor(() => { lock (messages) return messages.Remove(text); }, seconds);
+            try
+            {
+                WaitFor(() => { lock (messages) return messages.Remove(text); }, seconds);
+            }
+            catch (TimeoutException)
+            {
+                lock (messages)
+                    throw new TimeoutException("no message \"" + text + "\" among: " + string.Join(" | ", messages));
+            }
         }
 
         public static void ClearMessages()

@@ -1592,9 +1592,9 @@ namespace EVRATRO.Models
                 GC.Collect();
             }
 
-            // When the draw times, draw table and results have all loaded, betting opens and this
-            // timer stops. The changeable-game fetch is not part of this check.
-            if (MoreDrawTimeFlage == false && DrawTimeTableFlage == false && DrawResultFlage == false)
+            // When the draw times, draw table and results have all loaded and been bound, betting
+            // opens and this timer stops. The changeable-game fetch is not part of this check.
+            if (MoreDrawTimeStatus == false && DrawTimeTableStatus == false && DrawResultStatus == false)
             {
                 LblDictionary["Message"].Text = "Ready to Play!";
                 BetTimeOutFlage = false;

@@ -1,0 +1,81 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using EVRATRO.Controller;
+using EVRATRO.Models;
+using EVRATRO.View.Dashboard;
+
+namespace EVRATRO.Tests
+{
+    /// <summary>
+    /// The dealer's 1366 dashboard, logged in once and kept while no other login replaced it, and
+    /// its games, each bound to its view by showing its tab as the dealer does.
+    /// </summary>
+    static class Session
+    {
+        static Dashbord1366 dashboard;
+        static Dictionary<string, BaseModel> models;
+
+        public static Dashbord1366 Dealer()
+        {
+            StandIn.Start();
+            if (dashboard == null || models != GlobalVarController.GlobalBaseModel)
+            {
+                dashboard = LoginTests.LoginDealer();
+                models = GlobalVarController.GlobalBaseModel;
+            }
+            Ui.Run(() => dashboard.Show());
+            Ui.ClearMessages();
+            return dashboard;
+        }
+
+        /// <summary>Shows the game's tab and waits until its model has loaded and takes bets.</summary>
+        public static T Game<T>(string gameId) where T : BaseModel
+        {
+            Dashbord1366 board = Dealer();
+            Ui.Run(() =>
+            {
+                TabControl tabs = board.Controls.OfType<TabControl>().Single();
+                tabs.SelectedTab = tabs.TabPages["tab_" + gameId];
+            });
+            T model = (T)GlobalVarController.GlobalBaseModel[gameId];
+            WaitToBet(model);
+            return model;
+        }
+
+        /// <summary>Waits until the game takes bets with at least 10 seconds left before the draw.</summary>
+        public static void WaitToBet(BaseModel model)
+        {
+            Ui.WaitFor(() => model.LblDictionary.ContainsKey("Message") && model.BackTimer != null && !model.BackTimer.Enabled
+                && !model.BetTimeOutFlage && model.CtrBetDropDown[0].Items.Count > 0
+                && TimeSpan.Parse(model.LblDictionary["TimeToDraw"].Text).TotalSeconds >= 10, 90);
+        }
+
+        public static double Balance()
+        {
+            return double.Parse(new WebServiceController().TextResponse("101", "userbalance"));
+        }
+
+        /// <summary>The dealer's tickets of today, newest first.</summary>
+        public static DataRow[] History(string gameId)
+        {
+            return new WebServiceController().TableResponse(gameId + "," + DateTime.Now.ToString("dd MMM yyyy") + ",101,All", "history")
+                .Rows.Cast<DataRow>().OrderByDescending(r => Convert.ToInt32(r["SNO"])).ToArray();
+        }
+
+        /// <summary>The ticket data the server keeps for a ticket of the history.</summary>
+        public static string TicketData(DataRow ticket)
+        {
+            return new WebServiceController().TextResponse(ticket["GameID"] + "," + ticket["SNO"] + "," + ticket["BarCode"] + ",101", "reprint");
+        }
+
+        /// <summary>Raises an event of a control the way the control itself does (OnLeave, OnKeyPress...).</summary>
+        public static void Raise(Control control, string method, EventArgs e)
+        {
+            typeof(Control).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { e });
+        }
+    }
+}
