@@ -31,20 +31,25 @@ namespace Neodynamic.WinControls.BarcodeProfessional
             set { font.Dispose(); font = (Font)value.Clone(); }
         }
 
-        /// <summary>Draws the bars and the human-readable code with the top left at location, in BarcodeUnit.</summary>
+        /// <summary>
+        /// Draws the bars and the human-readable code with the top left at location, in inches (the
+        /// callers place it so, whatever the unit of the bars).
+        /// </summary>
         public void DrawOnCanvas(Graphics g, PointF location)
         {
             bool[] modules = Symbology == Symbology.Code39
                 ? new ZXing.OneD.Code39Writer().encode(Code)
                 : new ZXing.OneD.Code128Writer().encode(Code);
-            // Page units per BarcodeUnit; Display is a hundredth of an inch on a printer's page.
+            // Page units per inch and per BarcodeUnit; Display is a hundredth of an inch on a
+            // printer's page.
             float perInch = g.PageUnit == GraphicsUnit.Display ? 100f
                 : g.PageUnit == GraphicsUnit.Inch ? 1f
                 : g.PageUnit == GraphicsUnit.Millimeter ? 25.4f
                 : g.DpiX;
-            float unit = perInch / g.PageScale / (BarcodeUnit == BarcodeUnit.Inch ? 1f : 2.54f);
+            perInch /= g.PageScale;
+            float unit = BarcodeUnit == BarcodeUnit.Inch ? perInch : perInch / 2.54f;
 
-            float left = location.X * unit, top = location.Y * unit, module = (float)BarWidth * unit, height = (float)BarHeight * unit;
+            float left = location.X * perInch, top = location.Y * perInch, module = (float)BarWidth * unit, height = (float)BarHeight * unit;
             float width = module * modules.Length;
             SizeF text = g.MeasureString(Code, font);
             bool textAbove = CodeAlignment != Alignment.BelowRight;

@@ -30,7 +30,7 @@ namespace EVRATRO.Tests
             Assert.Equal("dealer", Label("UserId"));
             Assert.Equal(DateTime.Now.ToString("dd-MM-yyyy"), Label("TodayDate"));
             Assert.Equal("10 X 90", Ui.Run(() => view.lbl_Tr0.Text));
-            Assert.Equal("Ready to Play!", Label("Message"));
+            Ui.WaitFor(() => model.LblDictionary["Message"].Text == "Ready to Play!", 5);
             string nextDraw = Label("NextDrawTime");
 
             // At the draw the screen reloads with its result, and the clock and countdown go on.

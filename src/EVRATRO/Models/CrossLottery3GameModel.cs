@@ -1066,11 +1066,11 @@ namespace EVRATRO.Models
         public void CheckBox_CheckedChanged(Object sender, EventArgs e)
         {
             CheckBox chk = (CheckBox)sender;
-            String V7 = this.CRSNumTextBoxList[4].Text;
-            String V8 = this.CRSNumTextBoxList[5].Text;
-            String V9 = this.CRSNumTextBoxList[6].Text;
+            String V7 = this.CRSBetBoxDictionary[4].Text;
+            String V8 = this.CRSBetBoxDictionary[5].Text;
+            String V9 = this.CRSBetBoxDictionary[6].Text;
             int PairCount = this.CrossPairCombinationCount(V7, V8, V9);
-            this.LblDictionary["PairCount"].Text = PairCount.ToString();
+            this.LblDictionary["BXCount"].Text = PairCount.ToString();
         }
 
         //txt_CRSSTTextChanged
@@ -1594,10 +1594,10 @@ namespace EVRATRO.Models
                 GC.Collect();
             }
 
-            // Betting opens once the draw list, draw times and last result have all arrived; the
-            // changeable-game load is not part of this condition. This timer then stays stopped
-            // until InitGameWindow creates a new one.
-            if (!MoreDrawTimeFlage && !DrawTimeTableFlage && !DrawResultFlage)
+            // Betting opens once the draw list, draw times and last result have all arrived and
+            // been bound; the changeable-game load is not part of this condition. This timer then
+            // stays stopped until InitGameWindow creates a new one.
+            if (!MoreDrawTimeStatus && !DrawTimeTableStatus && !DrawResultStatus)
             {
                 this.LblDictionary["Message"].Text = "Ready to Play!";
                 BetTimeOutFlage = false;
