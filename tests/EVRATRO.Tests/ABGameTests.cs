@@ -57,6 +57,7 @@ namespace EVRATRO.Tests
             Assert.Equal("120", Label("Amt"));
 
             Ui.Run(() => model.FuntionKeyHandler(Keys.F1, null));
+            Session.WaitForSale(model);
             Ui.WaitFor(() => model.LblDictionary["UserBalance"].Text == (before - 120).ToString());
             Assert.Equal(before - 120, Session.Balance());
             DataRow[] tickets = Session.History("7").Take(2).ToArray();
@@ -150,7 +151,12 @@ namespace EVRATRO.Tests
                 model.FuntionKeyHandler(Keys.F1, null);
             });
             Ui.WaitForMessage("Failed: Game Timeout.");
-            Ui.Run(() => draws.Rows.RemoveAt(0));
+            Session.WaitForSale(model);
+            Ui.Run(() =>
+            {
+                draws.Rows.RemoveAt(0);
+                model.CtrBetDropDown[0].SelectedIndex = 0;
+            });
 
             // A slip over the balance is not sold.
             Session.WaitToBet(model);
@@ -162,8 +168,8 @@ namespace EVRATRO.Tests
                 view.txt_MoreHand.Text = "20";
                 model.FuntionKeyHandler(Keys.F1, null);
             });
-            Ui.WaitFor(() => model.BuyTicketFlage == false && model.LblDictionary["Qty"].Text == "0");
-            System.Threading.Thread.Sleep(1000);
+            Assert.Equal("0", Label("Qty"));
+            Session.WaitForSale(model);
             Assert.Equal(sold, Session.History("7").Length);
             Assert.Equal(before, Session.Balance());
         }

@@ -49,6 +49,7 @@ namespace EVRATRO.Tests
 
             Session.WaitToBet(model);
             Ui.Run(() => model.FuntionKeyHandler(Keys.F1, null));
+            Session.WaitForSale(model);
             Ui.WaitFor(() => view.lbl_UserBalance.Text == (before - 240).ToString());
             Assert.Equal(before - 240, Session.Balance());
             DataRow[] tickets = Session.History("10").Take(2).ToArray();

@@ -43,6 +43,7 @@ namespace EVRATRO.Tests
             });
             T model = (T)GlobalVarController.GlobalBaseModel[gameId];
             WaitToBet(model);
+            Ui.Run(() => model.FuntionKeyHandler(Keys.F2, null));
             return model;
         }
 
@@ -52,6 +53,16 @@ namespace EVRATRO.Tests
             Ui.WaitFor(() => model.LblDictionary.ContainsKey("Message") && model.BackTimer != null && !model.BackTimer.Enabled
                 && !model.BetTimeOutFlage && model.CtrBetDropDown[0].Items.Count > 0
                 && TimeSpan.Parse(model.LblDictionary["TimeToDraw"].Text).TotalSeconds >= 10, 90);
+        }
+
+        /// <summary>
+        /// Waits until a purchase has had its answer and its timer, a second later, has shown it
+        /// and cleared the slip once more.
+        /// </summary>
+        public static void WaitForSale(BaseModel model)
+        {
+            Ui.WaitFor(() => !model.BuyTicketFlage);
+            System.Threading.Thread.Sleep(1500);
         }
 
         public static double Balance()

@@ -68,6 +68,7 @@ namespace EVRATRO.Models
 
             //---------------
             TxtDictionary.Add("ClaimBarCode", jdlottery3Game1366.txt_BarCode);
+            TxtDictionary["ClaimBarCode"].TextChanged += new EventHandler(txt_ClaimBarCode_TextChanged);
             TxtDictionary.Add("OddEven", jdlottery3Game1366.txt_OddEven);
             TxtDictionary.Add("LuckyPickQty", jdlottery3Game1366.txt_LuckyPickQty);
             TxtDictionary.Add("FamilyNum", jdlottery3Game1366.txt_FamilyNum);
@@ -360,6 +361,7 @@ namespace EVRATRO.Models
 
             //---------------
             TxtDictionary.Add("ClaimBarCode", jdlottery3Game1024.txt_BarCode);
+            TxtDictionary["ClaimBarCode"].TextChanged += new EventHandler(txt_ClaimBarCode_TextChanged);
             TxtDictionary.Add("OddEven", jdlottery3Game1024.txt_OddEven);
             TxtDictionary.Add("LuckyPickQty", jdlottery3Game1024.txt_LuckyPickQty);
             TxtDictionary.Add("FamilyNum", jdlottery3Game1024.txt_FamilyNum);
@@ -2125,8 +2127,8 @@ namespace EVRATRO.Models
             }
 
             // "Ready to Play!" and bet unlock wait until draw times, the time table and results
-            // have all loaded. The game-change worker is not part of this check.
-            if (!MoreDrawTimeFlage && !DrawTimeTableFlage && !DrawResultFlage)
+            // have all loaded and been bound. The game-change worker is not part of this check.
+            if (!MoreDrawTimeStatus && !DrawTimeTableStatus && !DrawResultStatus)
             {
                 LblDictionary["Message"].Text = "Ready to Play!";
                 BetTimeOutFlage = false;
@@ -2167,7 +2169,7 @@ namespace EVRATRO.Models
                 }
                 // The claim input is emptied after each attempt, so the next 8-character scan
                 // starts a new claim.
-                TextBoxTable["ClaimAllBarcode"].Text = "";
+                TxtDictionary["ClaimBarCode"].Text = "";
                 ClaimTicketWorker.CancelAsync();
                 ClaimTicketWorker.Dispose();
                 System.Windows.Forms.Timer CLTimer = (System.Windows.Forms.Timer)sender;

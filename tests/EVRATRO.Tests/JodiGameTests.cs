@@ -1,0 +1,137 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using EVRATRO.Models;
+using EVRATRO.View.Controls._1366;
+using Xunit;
+
+namespace EVRATRO.Tests
+{
+    public class JodiGameTests
+    {
+        readonly JodiLottery3GameModel model;
+        readonly JodiLottery3GameModel1366 view;
+
+        public JodiGameTests()
+        {
+            model = Session.Game<JodiLottery3GameModel>("9");
+            view = model.jdlottery3Game1366;
+        }
+
+        string Text(Control control)
+        {
+            return Ui.Run(() => control.Text);
+        }
+
+        /// <summary>Types into a box and leaves it.</summary>
+        void Enter(TextBox box, string text)
+        {
+            Ui.Run(() =>
+            {
+                box.Text = text;
+                Session.Raise(box, "OnLeave", EventArgs.Empty);
+            });
+        }
+
+        [Fact]
+        public void TheTabLoadsWithTheLastResults()
+        {
+            Assert.Equal("dealer", Text(view.lbl_UserId));
+            DataTable results = new EVRATRO.Controller.WebServiceController().TableResponse("3,101," + DateTime.Now.ToString("yyyy-MM-dd") + ",nowdrawresult", "drawresult");
+            Assert.Equal(results.Rows[0]["Result"].ToString(), Text(view.lbl_LastResultA) + "," + Text(view.lbl_LastResultB) + "," + Text(view.lbl_LastResultC));
+            Assert.Equal(results.Rows[0]["DrawTime"].ToString(), Text(view.lbl_LastDrawTime));
+            string left = Text(view.lbl_TimeToDraw);
+            Ui.WaitFor(() => view.lbl_TimeToDraw.Text != left, 5);
+        }
+
+        [Fact]
+        public void F1BuysRowsAAndBForEachHand()
+        {
+            double before = Session.Balance();
+            Ui.Run(() => view.txt_JD12.Text = "3");
+            Ui.Run(() => view.bt_G1.PerformClick());
+            Ui.Run(() => view.txt_JD45.Text = "2");
+            Enter(view.txt_JDC7, "1");
+            Ui.Run(() => view.txt_MoreHands.Text = "2");
+            Assert.Equal("3", Text(view.lbl_Qty0));
+            Assert.Equal("12", Text(view.lbl_Qty1));
+            Assert.Equal("45", Text(view.lbl_TQty));
+            Assert.Equal("450", Text(view.lbl_TAmt));
+
+            Session.WaitToBet(model);
+            Ui.Run(() => model.FuntionKeyHandler(Keys.F1, null));
+            Session.WaitForSale(model);
+            Ui.WaitFor(() => view.lbl_UserBalance.Text == (before - 450).ToString());
+            Assert.Equal(before - 450, Session.Balance());
+            DataRow[] tickets = Session.History("9").Take(2).ToArray();
+            Assert.Equal(2, tickets.Select(t => t["BarCode"]).Distinct().Count());
+            string data = Session.TicketData(tickets[0]);
+            Assert.Contains(",JODI-A=A,[A12]=3,JODI-B=B,[B07]=1,[B17]=1,", data);
+            Assert.Contains(",[B45]=2,", data);
+            Assert.EndsWith(",[B97]=1", data);
+            Assert.Equal("0", Text(view.lbl_TQty));
+        }
+
+        [Fact]
+        public void RowsColumnsAndAllRowsAreFilledAsEntered()
+        {
+            // Row and column boxes add to every cell of their row or column of the grid.
+            Ui.Run(() => view.txt_JD5.Text = "2");
+            Enter(view.txt_JDR3, "2");
+            Enter(view.txt_JDC5, "1");
+            Assert.Equal("3", Text(view.txt_JD5));
+            Assert.Equal("3", Text(view.txt_JD35));
+            Assert.Equal("2", Text(view.txt_JD39));
+            Assert.Equal("1", Text(view.txt_JD95));
+            Assert.Equal("", Text(view.txt_JDR3) + Text(view.txt_JDC5));
+            Assert.Equal("32", Text(view.lbl_Qty0));
+            Assert.Equal("320", Text(view.lbl_Amt0));
+
+            // The hands box counts the slip once more for each hand typed.
+            Ui.Run(() => view.txt_MoreHands.Text = "1");
+            Assert.Equal("64", Text(view.lbl_TQty));
+
+            // The all-rows button starts afresh and puts each stake in all three rows.
+            Ui.Run(() => view.bt_G10.PerformClick());
+            Assert.Equal("", Text(view.txt_JD5));
+            Ui.Run(() => view.txt_JD9.Text = "1");
+            Assert.Equal(new[] { "1", "1", "1", "3" }, new[] { view.lbl_Qty0, view.lbl_Qty1, view.lbl_Qty2, view.lbl_TQty }.Select(Text));
+            Ui.Run(() => view.bt_G10.PerformClick());
+
+            // Ticked rows are edited together; the others are emptied.
+            Ui.Run(() =>
+            {
+                Session.Raise(view.chk_G0, "OnClick", EventArgs.Empty);
+                Session.Raise(view.chk_G2, "OnClick", EventArgs.Empty);
+                view.txt_JD50.Text = "4";
+            });
+            Assert.Equal(new[] { "4", "0", "4" }, new[] { view.lbl_Qty0, view.lbl_Qty1, view.lbl_Qty2 }.Select(Text));
+            Ui.Run(() => model.FuntionKeyHandler(Keys.F2, null));
+        }
+
+        [Fact]
+        public void F2ClearsTheSlipAndF1WithoutAStakeIsRefused()
+        {
+            Ui.Run(() => view.txt_JD33.Text = "5");
+            Ui.Run(() => model.FuntionKeyHandler(Keys.F2, null));
+            Assert.Equal("", Text(view.txt_JD33));
+            Assert.Equal("0", Text(view.lbl_TAmt));
+
+            Session.WaitToBet(model);
+            Ui.Run(() => model.FuntionKeyHandler(Keys.F1, null));
+            Ui.WaitForMessage("Failed: Check Bet Qty.");
+        }
+
+        [Fact]
+        public void TheViewsBarcodeBoxClaimsAWonTicket()
+        {
+            string barcode = Tickets.WonBarcode();
+            double before = Session.Balance();
+            Ui.Run(() => view.txt_BarCode.Text = barcode);
+            Ui.WaitFor(() => view.txt_BarCode.Text == "");
+            Assert.Equal("90", model.WinStatus);
+            Assert.Equal(before + 90, Session.Balance());
+        }
+    }
+}
