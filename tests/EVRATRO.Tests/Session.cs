@@ -86,7 +86,7 @@ namespace EVRATRO.Tests
         /// <summary>Raises an event of a control the way the control itself does (OnLeave, OnKeyPress...).</summary>
         public static void Raise(Control control, string method, EventArgs e)
         {
-            typeof(Control).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { e });
+            control.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null).Invoke(control, new object[] { e });
         }
     }
 }

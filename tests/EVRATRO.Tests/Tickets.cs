@@ -32,19 +32,26 @@ namespace EVRATRO.Tests
             return new[] { draws.Rows[0]["time"].ToString(), time[1] };
         }
 
-        /// <summary>Sells AB tickets with a stake of 1 on every digit of row A: each one wins.</summary>
-        public static string[] SellWinningAB(int count, out string drawTime)
+        /// <summary>
+        /// Sells a slip of the game (7 AB, 9 Jodi, 10 Cross) for the next draw, one ticket a hand,
+        /// with its stakes written as that game's insert call sends them.
+        /// </summary>
+        public static string[] Sell(string gameId, string stakes, int hands, int qty, double amt, out string drawTime)
         {
             string[] draw = NextDraw();
             drawTime = draw[0];
-            string[] barcodes = Enumerable.Range(0, count).Select(i => NewBarcode()).ToArray();
-            string stakes = string.Join("_", Enumerable.Range(0, 60).Select(i => i < 10 ? "1" : "0"));
-            DataTable reply = new WebServiceController().TableResponse(string.Join(",", "7", stakes, string.Join("_", barcodes),
-                10 * count, 100 * count, 10, draw[1], draw[0], draw[0], "101", "1", "True", count, ""), "insertabbet");
-            if (reply.Rows.Count != count || reply.Rows[0]["Status"].ToString().StartsWith("-"))
+            string[] barcodes = Enumerable.Range(0, hands).Select(i => NewBarcode()).ToArray();
+            string call = gameId == "7" ? "insertabbet" : gameId == "10" ? "insertcrsbet" : "insertjdbet";
+            string hand = (gameId == "9" ? "0000," : "") + hands;
+            DataTable reply = new WebServiceController().TableResponse(string.Join(",", gameId, stakes, string.Join("_", barcodes),
+                qty, amt, 10, draw[1], draw[0], draw[0], "101", "1", "True", hand, ""), call);
+            if (reply.Rows.Count != hands || reply.Rows[0]["Status"].ToString().StartsWith("-"))
                 throw new InvalidOperationException("the sale was refused");
             return barcodes;
         }
+
+        /// <summary>AB stakes: 1 on each digit of row A, which wins on any result.</summary>
+        public static readonly string WinningAB = string.Join("_", Enumerable.Range(0, 60).Select(i => i < 10 ? "1" : "0"));
 
         /// <summary>
         /// A ticket of a drawn draw that won and is not claimed yet: a batch is sold once and its
@@ -57,7 +64,7 @@ namespace EVRATRO.Tests
                 if (won.Count == 0)
                 {
                     string drawTime;
-                    foreach (string barcode in SellWinningAB(8, out drawTime))
+                    foreach (string barcode in Sell("7", WinningAB, 8, 80, 800, out drawTime))
                         won.Enqueue(barcode);
                     WaitForResult(drawTime);
                 }

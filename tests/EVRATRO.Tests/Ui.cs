@@ -12,15 +12,16 @@ namespace EVRATRO.Tests
 {
     /// <summary>
     /// One UI thread with a running message loop, as the program has: the tests hand their work
-    /// to it and wait on it. Message boxes are answered (closed) as they appear and their texts
-    /// kept in Messages.
+    /// to it and wait on it. Message boxes are answered with their first button (OK) as they
+    /// appear, and their texts kept.
     /// </summary>
     static class Ui
     {
         static readonly Control host;
         static readonly List<string> messages = new List<string>();
-        static readonly FieldInfo MessageText = typeof(MessageBox).GetNestedType("MessageBoxForm", BindingFlags.NonPublic)
-            .GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+        static readonly Type MessageBoxForm = typeof(MessageBox).GetNestedType("MessageBoxForm", BindingFlags.NonPublic);
+        static readonly FieldInfo MessageText = MessageBoxForm.GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+        static readonly FieldInfo MessageButtons = MessageBoxForm.GetField("buttons", BindingFlags.NonPublic | BindingFlags.Instance);
 
         static Ui()
         {
@@ -45,11 +46,14 @@ namespace EVRATRO.Tests
 
         static void AnswerMessageBoxes()
         {
-            foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+            foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType() == MessageBoxForm && f.Visible).ToList())
             {
+                Button ok = ((Button[])MessageButtons.GetValue(box)).FirstOrDefault(b => b != null);
+                if (ok == null)
+                    continue;
                 lock (messages)
                     messages.Add((string)MessageText.GetValue(box));
-                box.BeginInvoke(new MethodInvoker(box.Close));
+                box.BeginInvoke(new MethodInvoker(ok.PerformClick));
             }
         }
 
