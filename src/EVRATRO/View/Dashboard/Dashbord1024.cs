@@ -240,6 +240,10 @@ namespace EVRATRO.View.Dashboard
             if (sender is PictureBox)
             {
                 PictureBox btn = (PictureBox)sender;
+                // Under Mono a new border re-creates the picture's window, which reports a leave
+                // while the pointer is still on it; answering it would redo the border endlessly.
+                if (btn.ClientRectangle.Contains(btn.PointToClient(MousePosition)))
+                    return;
                 btn.BorderStyle = BorderStyle.None;
                 btn.SizeMode = PictureBoxSizeMode.Zoom;
                 btn.Cursor = Cursors.Default;
