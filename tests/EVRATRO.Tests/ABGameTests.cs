@@ -38,7 +38,7 @@ namespace EVRATRO.Tests
             Session.WaitToBet(model);
             string now = Label("NowTime"), left = Label("TimeToDraw");
             Ui.WaitFor(() => model.LblDictionary["NowTime"].Text != now && model.LblDictionary["TimeToDraw"].Text != left, 5);
-            DataTable results = new EVRATRO.Controller.WebServiceController().TableResponse("3,101," + DateTime.Now.ToString("yyyy-MM-dd") + ",nowdrawresult", "drawresult");
+            DataTable results = Tickets.Results();
             Assert.Equal(results.Rows[0]["Result"].ToString().Split(',')[1], Label("LastDrawResultB1"));
         }
 
@@ -178,11 +178,7 @@ namespace EVRATRO.Tests
         public void TheViewsClaimBoxClaimsAWonTicketOnce()
         {
             string barcode = Tickets.WonBarcode();
-            double before = Session.Balance();
-            Ui.Run(() => view.txt_ClaimAllBarcode.Text = barcode);
-            Ui.WaitFor(() => view.txt_ClaimAllBarcode.Text == "");
-            Assert.Equal("90", model.WinStatus);
-            Assert.Equal(before + 90, Session.Balance());
+            Session.ClaimInBox(view.txt_ClaimAllBarcode, barcode, () => model.WinStatus);
 
             Ui.Run(() => view.txt_ClaimAllBarcode.Text = barcode);
             Ui.WaitForMessage("This ticket is already claimed.");

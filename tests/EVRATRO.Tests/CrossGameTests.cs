@@ -30,7 +30,7 @@ namespace EVRATRO.Tests
         {
             Assert.Equal("dealer", Ui.Run(() => view.lbl_UserId.Text));
             Ui.WaitFor(() => view.lbl_Message.Text == "Ready to Play!", 5);
-            DataTable results = new EVRATRO.Controller.WebServiceController().TableResponse("3,101," + DateTime.Now.ToString("yyyy-MM-dd") + ",nowdrawresult", "drawresult");
+            DataTable results = Tickets.Results();
             Assert.Equal(string.Concat(results.Rows[0]["Result"].ToString().Split(',').Select(p => p[0])), Ui.Run(() => view.lbl_LastDrawResult.Text));
             string left = Ui.Run(() => view.lbl_TimeToDraw.Text);
             Ui.WaitFor(() => view.lbl_TimeToDraw.Text != left, 5);
@@ -122,11 +122,7 @@ namespace EVRATRO.Tests
         public void TheViewsClaimBoxClaimsAWonTicket()
         {
             string barcode = Tickets.WonBarcode();
-            double before = Session.Balance();
-            Ui.Run(() => view.txt_ClaimAllBarcode.Text = barcode);
-            Ui.WaitFor(() => view.txt_ClaimAllBarcode.Text == "");
-            Assert.Equal("90", model.WinStatus);
-            Assert.Equal(before + 90, Session.Balance());
+            Session.ClaimInBox(view.txt_ClaimAllBarcode, barcode, () => model.WinStatus);
         }
     }
 }

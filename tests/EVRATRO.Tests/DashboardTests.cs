@@ -66,12 +66,8 @@ namespace EVRATRO.Tests
             // The AB game, shown first, is bound to its 1024 view.
             BaseModel ab = GlobalVarController.GlobalBaseModel["7"];
             Ui.WaitFor(() => ab.ablottery3Game1024 != null && ab.ablottery3Game1024.lbl_UserId.Text == "dealer");
-            string balance = new WebServiceController().TextResponse("101", "userbalance");
 
-            Ui.Run(() => dashboard.txt_ClaimAllBarcode.Text = barcode);
-            Ui.WaitFor(() => dashboard.txt_ClaimAllBarcode.Text == "");
-            Assert.Equal("90", dashboard.WinStatus);
-            Assert.Equal(double.Parse(balance) + 90, double.Parse(new WebServiceController().TextResponse("101", "userbalance")));
+            Session.ClaimInBox(dashboard.txt_ClaimAllBarcode, barcode, () => dashboard.WinStatus);
 
             Ui.Run(() => dashboard.txt_ClaimAllBarcode.Text = barcode);
             Ui.WaitForMessage("This ticket is already claimed.");

@@ -38,7 +38,7 @@ namespace EVRATRO.Tests
         public void TheTabLoadsWithTheLastResults()
         {
             Assert.Equal("dealer", Text(view.lbl_UserId));
-            DataTable results = new EVRATRO.Controller.WebServiceController().TableResponse("3,101," + DateTime.Now.ToString("yyyy-MM-dd") + ",nowdrawresult", "drawresult");
+            DataTable results = Tickets.Results();
             Assert.Equal(results.Rows[0]["Result"].ToString(), Text(view.lbl_LastResultA) + "," + Text(view.lbl_LastResultB) + "," + Text(view.lbl_LastResultC));
             Assert.Equal(results.Rows[0]["DrawTime"].ToString(), Text(view.lbl_LastDrawTime));
             string left = Text(view.lbl_TimeToDraw);
@@ -127,11 +127,7 @@ namespace EVRATRO.Tests
         public void TheViewsBarcodeBoxClaimsAWonTicket()
         {
             string barcode = Tickets.WonBarcode();
-            double before = Session.Balance();
-            Ui.Run(() => view.txt_BarCode.Text = barcode);
-            Ui.WaitFor(() => view.txt_BarCode.Text == "");
-            Assert.Equal("90", model.WinStatus);
-            Assert.Equal(before + 90, Session.Balance());
+            Session.ClaimInBox(view.txt_BarCode, barcode, () => model.WinStatus);
         }
     }
 }

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using EVRATRO.Controller;
 using EVRATRO.Models;
 using EVRATRO.View.Dashboard;
+using Xunit;
 
 namespace EVRATRO.Tests
 {
@@ -81,6 +82,19 @@ namespace EVRATRO.Tests
         public static string TicketData(DataRow ticket)
         {
             return new WebServiceController().TextResponse(ticket["GameID"] + "," + ticket["SNO"] + "," + ticket["BarCode"] + ",101", "reprint");
+        }
+
+        /// <summary>
+        /// Types a won ticket's barcode into a claim box, as a scanner does, and checks that the box
+        /// empties and the win is credited.
+        /// </summary>
+        public static void ClaimInBox(TextBox box, string barcode, Func<string> winStatus)
+        {
+            double before = Balance();
+            Ui.Run(() => box.Text = barcode);
+            Ui.WaitFor(() => box.Text == "");
+            Assert.Equal("90", winStatus());
+            Assert.Equal(before + 90, Balance());
         }
 
         /// <summary>Raises an event of a control the way the control itself does (OnLeave, OnKeyPress...).</summary>

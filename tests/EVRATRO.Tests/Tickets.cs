@@ -72,12 +72,17 @@ namespace EVRATRO.Tests
             }
         }
 
+        /// <summary>Today's results, newest first, as the games ask for them.</summary>
+        public static DataTable Results()
+        {
+            return new WebServiceController().TableResponse("3,101," + DateTime.Now.ToString("yyyy-MM-dd") + ",nowdrawresult", "drawresult");
+        }
+
         /// <summary>Waits until the draw at this time (hh:mm tt) has its result.</summary>
         public static void WaitForResult(string drawTime)
         {
             DateTime end = DateTime.Now.AddMinutes(3);
-            while (new WebServiceController().TableResponse("3,101," + DateTime.Now.ToString("yyyy-MM-dd") + ",nowdrawresult", "drawresult")
-                .Rows.Cast<DataRow>().All(r => r["DrawTime"].ToString() != drawTime))
+            while (Results().Rows.Cast<DataRow>().All(r => r["DrawTime"].ToString() != drawTime))
             {
                 if (DateTime.Now > end)
                     throw new TimeoutException("no result for the " + drawTime + " draw");

@@ -151,7 +151,7 @@ namespace EVRATRO.Tests
             ResultChart chart = Ui.Run(() => ResultChart.Singleton);
             Ui.Run(() => Field<Button>(chart, "bt_Search").PerformClick());
             DataTable shown = (DataTable)Ui.Run(() => Field<DataGridView>(chart, "dataGridView").DataSource);
-            DataTable results = new WebServiceController().TableResponse("3,101," + DateTime.Now.ToString("yyyy-MM-dd") + ",nowdrawresult", "drawresult");
+            DataTable results = Tickets.Results();
             Assert.True(shown.Rows.Count > 0);
             Assert.Equal(results.Rows.Count, shown.Rows.Count);
             Assert.Equal(results.Rows[0]["Result"], shown.Rows[0]["Result"]);
