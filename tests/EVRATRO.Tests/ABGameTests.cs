@@ -45,7 +45,6 @@ namespace EVRATRO.Tests
         [Fact]
         public void F1BuysOneTicketAHandAndShowsTheNewBalance()
         {
-            double before = Session.Balance();
             Ui.Run(() =>
             {
                 view.txt_0.Text = "2";
@@ -56,11 +55,7 @@ namespace EVRATRO.Tests
             Assert.Equal("12", Label("Qty"));
             Assert.Equal("120", Label("Amt"));
 
-            Ui.Run(() => model.FuntionKeyHandler(Keys.F1, null));
-            Session.WaitForSale(model);
-            Ui.WaitFor(() => model.LblDictionary["UserBalance"].Text == (before - 120).ToString());
-            Assert.Equal(before - 120, Session.Balance());
-            DataRow[] tickets = Session.History("7").Take(2).ToArray();
+            DataRow[] tickets = Session.Buy(model, "7", 120, 2);
             Assert.All(tickets, t => Assert.Equal(6, Convert.ToInt32(t["Qty"])));
             Assert.All(tickets, t => Assert.Equal(60, Convert.ToDouble(t["Amt"])));
             string data = Session.TicketData(tickets[0]);

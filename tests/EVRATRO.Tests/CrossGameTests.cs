@@ -39,7 +39,6 @@ namespace EVRATRO.Tests
         [Fact]
         public void F1BuysTheRowsForEachHand()
         {
-            double before = Session.Balance();
             Row((view.txt_ct0, "1"), (view.txt_ct1, "2"), (view.txt_ct2, "3"), (view.txt_qty0, "4"));
             Row((view.txt_ct3, "12"), (view.txt_ct4, "3"), (view.txt_ct5, "45"), (view.txt_qty1, "2"));
             Row((view.txt_ct6, "12"), (view.txt_ct7, "34"), (view.txt_qty2, "3"));
@@ -47,12 +46,7 @@ namespace EVRATRO.Tests
             Assert.Equal("9", Ui.Run(() => view.lbl_TQty.Text));
             Assert.Equal("240", Ui.Run(() => view.lbl_TAmt.Text));
 
-            Session.WaitToBet(model);
-            Ui.Run(() => model.FuntionKeyHandler(Keys.F1, null));
-            Session.WaitForSale(model);
-            Ui.WaitFor(() => view.lbl_UserBalance.Text == (before - 240).ToString());
-            Assert.Equal(before - 240, Session.Balance());
-            DataRow[] tickets = Session.History("10").Take(2).ToArray();
+            DataRow[] tickets = Session.Buy(model, "10", 240, 2);
             Assert.Equal(2, tickets.Select(t => t["BarCode"]).Distinct().Count());
             string data = Session.TicketData(tickets[0]);
             Assert.Contains(",[ST1]=123-4,", data);

@@ -48,7 +48,6 @@ namespace EVRATRO.Tests
         [Fact]
         public void F1BuysRowsAAndBForEachHand()
         {
-            double before = Session.Balance();
             Ui.Run(() => view.txt_JD12.Text = "3");
             Ui.Run(() => view.bt_G1.PerformClick());
             Ui.Run(() => view.txt_JD45.Text = "2");
@@ -59,12 +58,7 @@ namespace EVRATRO.Tests
             Assert.Equal("45", Text(view.lbl_TQty));
             Assert.Equal("450", Text(view.lbl_TAmt));
 
-            Session.WaitToBet(model);
-            Ui.Run(() => model.FuntionKeyHandler(Keys.F1, null));
-            Session.WaitForSale(model);
-            Ui.WaitFor(() => view.lbl_UserBalance.Text == (before - 450).ToString());
-            Assert.Equal(before - 450, Session.Balance());
-            DataRow[] tickets = Session.History("9").Take(2).ToArray();
+            DataRow[] tickets = Session.Buy(model, "9", 450, 2);
             Assert.Equal(2, tickets.Select(t => t["BarCode"]).Distinct().Count());
             string data = Session.TicketData(tickets[0]);
             Assert.Contains(",JODI-A=A,[A12]=3,JODI-B=B,[B07]=1,[B17]=1,", data);

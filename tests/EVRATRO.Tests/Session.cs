@@ -66,6 +66,21 @@ namespace EVRATRO.Tests
             System.Threading.Thread.Sleep(1500);
         }
 
+        /// <summary>
+        /// Sells the slip with F1 once the game takes bets, checks that the shown and the server's
+        /// balance fell by its amount and gives the game's newest tickets, one a hand.
+        /// </summary>
+        public static DataRow[] Buy(BaseModel model, string gameId, double amount, int hands)
+        {
+            double before = Balance();
+            WaitToBet(model);
+            Ui.Run(() => model.FuntionKeyHandler(Keys.F1, null));
+            WaitForSale(model);
+            Ui.WaitFor(() => model.LblDictionary["UserBalance"].Text == (before - amount).ToString());
+            Assert.Equal(before - amount, Balance());
+            return History(gameId).Take(hands).ToArray();
+        }
+
         public static double Balance()
         {
             return double.Parse(new WebServiceController().TextResponse("101", "userbalance"));
