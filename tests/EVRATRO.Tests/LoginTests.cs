@@ -64,6 +64,9 @@ namespace EVRATRO.Tests
             // The program's build carries the version that the server's data holds.
             Assert.Equal(StandIn.AppVersion, typeof(UserLogin).Assembly.GetName().Version.ToString());
             Assert.Equal("dealer", Settings.Default.UserName);
+            // The password is kept encrypted, and the next login window reads it back.
+            Assert.NotEqual("1234", Settings.Default.Password);
+            Assert.Equal("1234", Ui.Run(() => { using (UserLogin next = new UserLogin()) return next.txt_password.Text; }));
             Assert.Equal("6", GlobalVarController.GlobalInstance["RoleId"]);
             // The shown tab's game is bound to its view: the AB model shows the dealer.
             Ui.WaitFor(() => GlobalVarController.GlobalBaseModel["7"].LblDictionary.ContainsKey("UserId"));

@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using System.ComponentModel;
+using System.Security.Cryptography;
+using System.Text;
 using EVRATRO.Controller;
 using EVRATRO.View.Account;
 using EVRATRO.Properties;
@@ -48,7 +50,15 @@ namespace EVRATRO.Models
             if (Settings.Default.UserName != string.Empty)
             {
                 CtrTexbox["txt_UserName"].Text = Settings.Default.UserName;
-                CtrTexbox["txt_Password"].Text = Settings.Default.Password;
+                // The password is kept encrypted for this user of the machine; one that cannot be
+                // read back (kept in plain text before) is typed again.
+                try
+                {
+                    CtrTexbox["txt_Password"].Text = Encoding.UTF8.GetString(ProtectedData.Unprotect(Convert.FromBase64String(Settings.Default.Password), null, DataProtectionScope.CurrentUser));
+                }
+                catch (Exception)
+                {
+                }
                 CtrCheckbox[0].Checked = true;
                 CtrButton["bt_Login"].Focus();
             }
@@ -224,7 +234,7 @@ namespace EVRATRO.Models
                                     if (CtrCheckbox[0].Checked)
                                     {
                                         Settings.Default.UserName = CtrTexbox["txt_UserName"].Text;
-                                        Settings.Default.Password = CtrTexbox["txt_Password"].Text;
+                                        Settings.Default.Password = Convert.ToBase64String(ProtectedData.Protect(Encoding.UTF8.GetBytes(CtrTexbox["txt_Password"].Text), null, DataProtectionScope.CurrentUser));
                                         Settings.Default.Save();
                                     }
                                     else
