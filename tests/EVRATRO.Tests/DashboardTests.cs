@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Diagnostics;
 using System.Linq;
 using System.Runtime.InteropServices;
@@ -6,6 +7,7 @@ using System.Windows.Forms;
 using EVRATRO.Controller;
 using EVRATRO.Models;
 using EVRATRO.View.Dashboard;
+using EVRATRO.View.Reports;
 using Xunit;
 
 namespace EVRATRO.Tests
@@ -73,6 +75,44 @@ namespace EVRATRO.Tests
             Ui.WaitForMessage("This ticket is already claimed.");
             Ui.WaitFor(() => dashboard.txt_ClaimAllBarcode.Text == "");
             Ui.Run(() => dashboard.Hide());
+        }
+
+        [Fact]
+        public void AFooterClaimThatReachesNoServerEndsAndTheBoxEmpties()
+        {
+            Dashbord1366 dashboard = Session.Dealer();
+            Session.Offline(() =>
+            {
+                Ui.Run(() => dashboard.txt_ClaimAllBarcode.Text = Tickets.NewBarcode());
+                Ui.WaitFor(() => dashboard.txt_ClaimAllBarcode.Text == "");
+            });
+        }
+
+        [Fact]
+        public void WithNoGameTabTheGameKeysDoNothingAndTheWindowKeysWork()
+        {
+            Session.Dealer();
+            // The server's game table lists none of the games this terminal has tabs for.
+            Dashbord1366 bare = Ui.Run(() =>
+            {
+                DataTable games = GlobalVarController.GlobalGameTable;
+                GlobalVarController.GlobalGameTable = games.Clone();
+                try
+                {
+                    Dashbord1366 shown = new Dashbord1366();
+                    shown.Show();
+                    return shown;
+                }
+                finally
+                {
+                    GlobalVarController.GlobalGameTable = games;
+                }
+            });
+            Assert.Equal(0, Ui.Run(() => bare.Controls.OfType<TabControl>().Single().TabCount));
+            foreach (Keys key in new[] { Keys.F1, Keys.F2, Keys.Enter, Keys.F3 })
+                Ui.Run(() => Session.Raise(bare, "OnKeyDown", new KeyEventArgs(key)));
+            Assert.True(Ui.Run(() => TicketClaim.Singleton != null && TicketClaim.Singleton.Visible));
+            Ui.Run(() => { TicketClaim.Singleton.Close(); bare.Hide(); });
         }
     }
 }

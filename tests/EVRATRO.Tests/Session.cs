@@ -6,6 +6,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using EVRATRO.Controller;
 using EVRATRO.Models;
+using EVRATRO.Properties;
 using EVRATRO.View.Dashboard;
 using Xunit;
 
@@ -101,7 +102,7 @@ namespace EVRATRO.Tests
 
         /// <summary>
         /// Types a won ticket's barcode into a claim box, as a scanner does, and checks that the box
-        /// empties and the win is credited.
+        /// empties, the win is credited and the slip that no printer took is told.
         /// </summary>
         public static void ClaimInBox(TextBox box, string barcode, Func<string> winStatus)
         {
@@ -110,6 +111,22 @@ namespace EVRATRO.Tests
             Ui.WaitFor(() => box.Text == "");
             Assert.Equal("90", winStatus());
             Assert.Equal(before + 90, Balance());
+            Ui.WaitForMessage("No printers are installed.");
+        }
+
+        /// <summary>Runs the action with the program pointed where no server answers, as when the network is down.</summary>
+        public static void Offline(Action action)
+        {
+            object url = Settings.Default["EVRATRO_ServiceReference_Service"];
+            Settings.Default["EVRATRO_ServiceReference_Service"] = "http://127.0.0.1:1/Service.asmx";
+            try
+            {
+                action();
+            }
+            finally
+            {
+                Settings.Default["EVRATRO_ServiceReference_Service"] = url;
+            }
         }
 
         /// <summary>Raises an event of a control the way the control itself does (OnLeave, OnKeyPress...).</summary>

@@ -25,6 +25,9 @@ namespace EVRATRO.Tests
 
         static Ui()
         {
+            // No printer: CUPS is looked for where none runs, so each print fails as with none
+            // installed, whatever this machine has.
+            Environment.SetEnvironmentVariable("CUPS_SERVER", "/nonexistent/cups.sock");
             ManualResetEvent ready = new ManualResetEvent(false);
             Control created = null;
             Thread thread = new Thread(() =>

@@ -14,7 +14,7 @@ namespace EVRATRO.View.Dashboard
         /// </summary>
         /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
         protected override void Dispose(bool disposing) {
-            if (MessageBox.Show("Are you sure?", "Close", MessageBoxButtons.OKCancel,MessageBoxIcon.Question) == DialogResult.OK)
+            if (disposing && MessageBox.Show("Are you sure?", "Close", MessageBoxButtons.OKCancel,MessageBoxIcon.Question) == DialogResult.OK)
             {
             if (disposing && (components != null))
             {

@@ -162,15 +162,15 @@ namespace EVRATRO.View.Dashboard
         private void KeyEvent(object sender, KeyEventArgs e)
         {
             // The text after the last underscore is the key into GlobalBaseModel: "tab_10" gives
-            // "10". This expects a tab to be selected, and every shown tab id must be a key in
-            // GlobalBaseModel.
-            string ctrlname = CtrTabControl[0].SelectedTab.Name;
+            // "10". Every shown tab id must be a key in GlobalBaseModel; with no game tab shown the
+            // game's keys do nothing.
+            string ctrlname = CtrTabControl[0].SelectedTab == null ? "" : CtrTabControl[0].SelectedTab.Name;
             ctrlname = ctrlname.Substring(ctrlname.LastIndexOf("_") + 1);
-            if (e.KeyCode == Keys.F1)
+            if (e.KeyCode == Keys.F1 && ctrlname != "")
             {
                 GlobalVarController.GlobalBaseModel[ctrlname].FuntionKeyHandler(Keys.F1, sender);
             }
-            else if ((e.KeyCode == Keys.F2) || (e.KeyCode == Keys.Delete) || (e.KeyCode == Keys.Enter))
+            else if (((e.KeyCode == Keys.F2) || (e.KeyCode == Keys.Delete) || (e.KeyCode == Keys.Enter)) && ctrlname != "")
             {
                 // Delete and Enter go to the game with their own key code, so the game model must
                 // handle all three keys.
@@ -388,8 +388,8 @@ namespace EVRATRO.View.Dashboard
         }
         public void ClaimTimer_Tick(object sender, EventArgs e)
         {
-            // The worker runs again on every tick until a reply clears the flag. After that, the
-            // next tick clears the box and stops the timer.
+            // The worker runs again on every tick until it clears the flag. After that, the next
+            // tick clears the box and stops the timer.
             if (!ClaimTicketWorker.IsBusy && ClaimTicketFlage)
             {
                 ClaimTicketWorker.RunWorkerAsync();
@@ -431,19 +431,23 @@ namespace EVRATRO.View.Dashboard
                     }
                     catch (Exception ex)
                     {
+                        MessageBox.Show(ex.Message, "Exception", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                 }
                 else
                 {
                     MessageBox.Show(sResponse[1]);
                 }
-                // The flag is cleared only when the request and reply handling finish without an
-                // exception.
-                ClaimTicketFlage = false;
             }
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message, "Exception", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            finally
+            {
+                // The flag is cleared once the request and reply handling end, with or without an
+                // exception.
+                ClaimTicketFlage = false;
             }
 
         }

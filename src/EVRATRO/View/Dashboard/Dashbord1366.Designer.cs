@@ -11,7 +11,7 @@ namespace EVRATRO.View.Dashboard {
         /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
         protected override void Dispose(bool disposing)
         {
-            if (System.Windows.Forms.MessageBox.Show("Are you sure?", "Close", System.Windows.Forms.MessageBoxButtons.OKCancel, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.OK)
+            if (disposing && System.Windows.Forms.MessageBox.Show("Are you sure?", "Close", System.Windows.Forms.MessageBoxButtons.OKCancel, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.OK)
             {
                 if (disposing && (components != null))
                 {

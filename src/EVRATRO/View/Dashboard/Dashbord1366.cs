@@ -163,16 +163,15 @@ namespace EVRATRO.View.Dashboard
         private void KeyEvent(Object sender, KeyEventArgs e)
         {
             // The game ID is the part of the selected tab's name after the last '_', so "tab_10"
-            // gives "10". That ID must be a key of GlobalBaseModel. If no tab is enabled,
-            // SelectedTab is null and this line throws, unlike btn_Click, which checks for null
-            // first.
-            string GameID = CtrTabControl[0].SelectedTab.Name;
+            // gives "10". That ID must be a key of GlobalBaseModel. With no game tab shown the
+            // game's keys do nothing and the window keys still work.
+            string GameID = CtrTabControl[0].SelectedTab == null ? "" : CtrTabControl[0].SelectedTab.Name;
             GameID = GameID.Substring(GameID.LastIndexOf("_") + 1);
-            if (e.KeyCode == Keys.F1)
+            if (e.KeyCode == Keys.F1 && GameID != "")
             {
                 GlobalVarController.GlobalBaseModel[GameID].FuntionKeyHandler(Keys.F1, sender);
             }
-            else if (e.KeyCode == Keys.F2 || e.KeyCode == Keys.Delete || e.KeyCode == Keys.Enter)
+            else if ((e.KeyCode == Keys.F2 || e.KeyCode == Keys.Delete || e.KeyCode == Keys.Enter) && GameID != "")
             {
                 GlobalVarController.GlobalBaseModel[GameID].FuntionKeyHandler(e.KeyCode, sender);
             }
@@ -432,6 +431,7 @@ namespace EVRATRO.View.Dashboard
                     }
                     catch (Exception ex)
                     {
+                        MessageBox.Show(ex.Message, "Exception", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                 }
                 else
@@ -440,14 +440,16 @@ namespace EVRATRO.View.Dashboard
 
 
                 }
-                // Clearing the flag tells the next ClaimTimer_Tick to empty the textbox and stop
-                // its timer. If an exception skips this line, the flag stays true and the timer
-                // starts the worker again every second with the same barcode.
-                this.ClaimTicketFlage = false;
             }
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message, "Exception", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            finally
+            {
+                // Clearing the flag tells the next ClaimTimer_Tick to empty the textbox and stop
+                // its timer, after an answer or an error alike.
+                this.ClaimTicketFlage = false;
             }
         }
 
