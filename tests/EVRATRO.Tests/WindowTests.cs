@@ -40,8 +40,8 @@ namespace EVRATRO.Tests
             return grid;
         }
 
-        /// <summary>Clicks a row's button (Reprint, Cancel, Claim) and waits for its request to end.</summary>
-        void Click(TicketClaim window, DataGridView grid, string barcode, string button)
+        /// <summary>Clicks a row's button (Reprint, Cancel, Claim).</summary>
+        static void Press(DataGridView grid, string barcode, string button)
         {
             Ui.Run(() =>
             {
@@ -49,6 +49,12 @@ namespace EVRATRO.Tests
                 grid.CurrentCell = row.Cells["btn_" + button];
                 Session.Raise(grid, "OnCellContentClick", new DataGridViewCellEventArgs(grid.CurrentCell.ColumnIndex, row.Index));
             });
+        }
+
+        /// <summary>Clicks a row's button and waits for its request to end.</summary>
+        void Click(TicketClaim window, DataGridView grid, string barcode, string button)
+        {
+            Press(grid, barcode, button);
             Ui.WaitFor(() => Field<Button>(window, "bt_SearchHistory").Enabled);
         }
 
@@ -93,11 +99,26 @@ namespace EVRATRO.Tests
             Assert.Equal("7", Row(grid, open).Cells["GameID"].Value.ToString());
 
             double before = Session.Balance();
-            Click(window, grid, won, "Claim");
+            Press(grid, won, "Claim");
+            // While the list is fetched anew after the claim, a row's button starts nothing.
+            Ui.WaitFor(() => Field<string>(window, "Action") == "history");
+            Press(grid, open, "Cancel");
+            Ui.WaitFor(() => Field<Button>(window, "bt_SearchHistory").Enabled);
             Ui.WaitFor(() => Convert.ToBoolean(Row(grid, won).Cells["Claim"].Value));
+            Assert.False(Convert.ToBoolean(Row(grid, open).Cells["Cancel"].Value));
             Assert.Equal(before + 90, Session.Balance());
+            Ui.WaitForMessage("No printers are installed.");
             Click(window, grid, won, "Claim");
             Ui.WaitForMessage("This ticket is already claimed.");
+
+            // A claim or a cancel that reaches no server is told so.
+            Session.Offline(() =>
+            {
+                Click(window, grid, open, "Claim");
+                Ui.WaitForMessage("Failed: Try After Some Time.");
+                Click(window, grid, open, "Cancel");
+                Ui.WaitForMessage("Failed: Try After Some Time.");
+            });
 
             Click(window, grid, open, "Cancel");
             Ui.WaitForMessage("Ticket " + open + " cancelled: Rs. 100 refunded.");

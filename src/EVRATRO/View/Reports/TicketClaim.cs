@@ -60,10 +60,13 @@ namespace EVRATRO.View.Reports
         /// Each button starts the same request cycle with a different Action. The row's GameID,
         /// GameName, SNO and BarCode are copied into fields here, because the worker reads them
         /// later on another thread. Claim is tested on its own rather than in the else-if chain,
-        /// but the column-name checks are exclusive, so at most one branch runs.
+        /// but the column-name checks are exclusive, so at most one branch runs. While a request
+        /// runs (Search is off) the buttons start no other.
         /// </summary>
         private void dataGridView_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (!bt_SearchHistory.Enabled)
+                return;
             if (this.dataGridView.CurrentCell.OwningColumn.Name.Equals("btn_Claim"))
             {
                 if (MessageBox.Show("Are you sure?", "Claim Ticket", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
@@ -174,30 +177,46 @@ namespace EVRATRO.View.Reports
         /// </summary>
         private void worker_DoWork(object sender, DoWorkEventArgs e)
         {
-            if (Action.Equals("history"))
+            try
             {
-                TicketHistoryTable =
-                new WebServiceController().TableResponse(AppGameID + "," + Date + "," + GlobalVarController.GlobalInstance.SessionItem["UserId"] + "," + Do, "history");
+                if (Action.Equals("history"))
+                {
+                    TicketHistoryTable =
+                    new WebServiceController().TableResponse(AppGameID + "," + Date + "," + GlobalVarController.GlobalInstance.SessionItem["UserId"] + "," + Do, "history");
+                }
+                else if (Action.Equals("claim"))
+                {
+                    // The reply is split on '_'. Status[0] == "-1" marks a failure, and Status[1]
+                    // carries either the message or, for a claim, the win amount. A reply with no
+                    // '_' (the service call failed) is taken as a failure below.
+                    Status = new WebServiceController().TextResponse(AppGameID + "," + TicketId + "," + BarCode + "," + GlobalVarController.GlobalInstance.SessionItem["UserId"], "directclaim").Split('_');
+                }
+                else if (Action.Equals("reprint"))
+                {
+                    ReprintTicket = new WebServiceController().TextResponse(AppGameID + "," + TicketId + "," + BarCode + "," + GlobalVarController.GlobalInstance.SessionItem["UserId"], "reprint");
+                }
+                else if (Action.Equals("cancel"))
+                { 
+                    Status = new WebServiceController().TextResponse(AppGameID + "," + TicketId + "," + BarCode + "," + GlobalVarController.GlobalInstance.SessionItem["UserId"], "cancel").Split('_');
+                }
+                if (Status != null && Status.Length < 2)
+                    Status = new String[] { "-1", "Failed: Try After Some Time." };
             }
-            else if (Action.Equals("claim"))
+            catch (Exception ex)
             {
-                // The reply is split on '_'. Status[0] == "-1" marks a failure, and Status[1]
-                // carries either the message or, for a claim, the win amount. A reply with no '_'
-                // leaves Status[1] out of range in the handlers.
-                Status = new WebServiceController().TextResponse(AppGameID + "," + TicketId + "," + BarCode + "," + GlobalVarController.GlobalInstance.SessionItem["UserId"], "directclaim").Split('_');
+                // A request that throws ends as a refused one: its message is shown, the list
+                // stays as it was and nothing is reprinted.
+                Status = new String[] { "-1", ex.Message };
+                TicketHistoryTable = new DataTable();
+                ReprintTicket = null;
             }
-            else if (Action.Equals("reprint"))
+            finally
             {
-                ReprintTicket = new WebServiceController().TextResponse(AppGameID + "," + TicketId + "," + BarCode + "," + GlobalVarController.GlobalInstance.SessionItem["UserId"], "reprint");
+                // This flag is the only completion signal the timer reads. It is set on the worker
+                // thread and read on the UI thread, and it is cleared even if no Action branch
+                // matched or the request threw.
+                WorkerStatus = false;
             }
-            else if (Action.Equals("cancel"))
-            { 
-                Status = new WebServiceController().TextResponse(AppGameID + "," + TicketId + "," + BarCode + "," + GlobalVarController.GlobalInstance.SessionItem["UserId"], "cancel").Split('_');
-            }
-            // This flag is the only completion signal the timer reads. It is set on the worker
-            // thread and read on the UI thread, and it is cleared even if no Action branch
-            // matched.
-            WorkerStatus = false;
         }
         private void timer_Tick(object sender, EventArgs e)
         {
@@ -222,16 +241,18 @@ namespace EVRATRO.View.Reports
                 Action = "";
                 worker_RunWorkerCompleted();
                 PrintClaimAction();
-                timer.Enabled = false;
-                timer.Stop();
+                // The action may have started a new request on a new timer: this one stops.
+                ((Timer)sender).Enabled = false;
+                ((Timer)sender).Stop();
             }
             else if (Action.Equals("cancel") && this.WorkerStatus == false)
             {
                 Action = "";
                 worker_RunWorkerCompleted();
                 CancelTicketAction();
-                timer.Enabled = false;
-                timer.Stop();
+                // The action may have started a new request on a new timer: this one stops.
+                ((Timer)sender).Enabled = false;
+                ((Timer)sender).Stop();
             }
             else if (Action.Equals("reprint") && this.WorkerStatus == false)
             {
@@ -329,9 +350,9 @@ namespace EVRATRO.View.Reports
                 {
                     Document.Print();
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
-                    
+                    MessageBox.Show(ex.Message, "Exception", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
                 finally
                 {
@@ -358,7 +379,7 @@ namespace EVRATRO.View.Reports
 
         private void RePrintTicketAction()
         {
-            if (!string.IsNullOrEmpty(ReprintTicket))
+            if (!string.IsNullOrEmpty(ReprintTicket) && ReprintTicket.Contains("="))
             {
                 // Only the first comma-separated field is read, in the form "X=Y". The part after
                 // '=' is used as the key into GlobalBaseModel, and the whole reply string is
