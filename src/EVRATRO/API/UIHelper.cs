@@ -40,10 +40,10 @@ namespace EVRATRO.API
             Font headerFont;
             if (e.Index == tabControl.SelectedIndex)
             {
-                headerFont = new Font(e.Font, FontStyle.Italic);
-                // Passing Bold replaces the style rather than adding to it, so the selected tab's
-                // font is bold only.
-                headerFont = new Font(headerFont, FontStyle.Bold);
+                using (Font italicFont = new Font(e.Font, FontStyle.Italic))
+                    // Passing Bold replaces the style rather than adding to it, so the selected
+                    // tab's font is bold only.
+                    headerFont = new Font(italicFont, FontStyle.Bold);
             }
             else
                 headerFont = font;
@@ -53,12 +53,14 @@ namespace EVRATRO.API
             {
                 headerFont.Dispose();
                 defBrush.Dispose();
+                brush.Dispose();
             }
             else
             {
                 defBrush.Dispose();
                 brush.Dispose();
             }
+            font.Dispose();
         }
     }
 }
