@@ -105,6 +105,29 @@ namespace EVRATRO.Tests
         }
 
         [Fact]
+        public void AFamilyPutsTheStakeOnEachOfItsNumbers()
+        {
+            // The family boxes, hidden on both screens, apply once both hold a number, and empty.
+            foreach (var family in new[]
+            {
+                Tuple.Create("0", new[] { 0, 5, 50, 55 }),
+                Tuple.Create("32", new[] { 23, 28, 32, 37, 73, 78, 82, 87 }),
+                Tuple.Create("49", new[] { 44, 49, 94, 99 }),
+                Tuple.Create("53", new[] { 3, 8, 30, 35, 53, 58, 80, 85 }),
+                Tuple.Create("71", new[] { 12, 17, 21, 26, 62, 67, 71, 76 }),
+                Tuple.Create("96", new[] { 14, 19, 41, 46, 64, 69, 91, 96 }),
+            })
+            {
+                Enter(view.txt_FamilyQty, "2");
+                Enter(view.txt_FamilyNum, family.Item1);
+                Assert.Equal(family.Item2.Select(n => "2"), family.Item2.Select(n => Text(model.JDTxtDictionary[n.ToString()])));
+                Assert.Equal((2 * family.Item2.Length).ToString(), Text(view.lbl_Qty0));
+                Assert.Equal("", Text(view.txt_FamilyNum) + Text(view.txt_FamilyQty));
+                Ui.Run(() => model.FuntionKeyHandler(Keys.F2, null));
+            }
+        }
+
+        [Fact]
         public void F2ClearsTheSlipAndF1WithoutAStakeIsRefused()
         {
             Ui.Run(() => view.txt_JD33.Text = "5");

@@ -1108,7 +1108,7 @@ namespace EVRATRO.Models
                 List<String> FList = new List<String>();
                 // Crate Family String
 
-                FList.Add("");
+                FList.Add("00,05,50,55");
                 FList.Add("01,10,60,06,56,65,51,15");
                 FList.Add("02,20,07,57,75,25,52,70");
                 FList.Add("03,30,80,08,58,85,35,53");
@@ -1140,7 +1140,7 @@ namespace EVRATRO.Models
                 FList.Add("29,74,47,79,97,92,42,24");
                 FList.Add("30,85,58,03,35,53,80,08");
                 FList.Add("31,86,68,13,63,36,18,81");
-                FList.Add("32,87,78,32,37,73,28,82");
+                FList.Add("32,87,78,23,37,73,28,82");
                 FList.Add("33,88,38,83");
                 FList.Add("34,89,98,43,48,84,39,93");
                 FList.Add("35,80,08,53,85,58,30,03");
@@ -1157,11 +1157,11 @@ namespace EVRATRO.Models
                 FList.Add("46,91,19,64,96,69,41,14");
                 FList.Add("47,92,29,74,97,79,42,24");
                 FList.Add("48,93,39,84,98,89,43,34");
-                FList.Add("49,99,49,94");
+                FList.Add("49,99,44,94");
                 FList.Add("50,05,55,00");
                 FList.Add("51,06,60,15,10,01,65,56");
                 FList.Add("52,07,70,25,20,02,75,57");
-                FList.Add("53,08,80,35,30,03,30,58");
+                FList.Add("53,08,80,35,30,03,85,58");
                 FList.Add("54,09,90,45,40,04,95,59");
                 FList.Add("55,00,05,50");
                 FList.Add("56,01,10,65,06,60,15,51");
@@ -1179,7 +1179,7 @@ namespace EVRATRO.Models
                 FList.Add("68,13,31,18,81,36,63,86");
                 FList.Add("69,14,41,19,91,46,64,96");
                 FList.Add("70,25,52,07,75,57,20,02");
-                FList.Add("71,26,62,17,76,62,21,12");
+                FList.Add("71,26,62,17,76,67,21,12");
                 FList.Add("72,27,77,22");
                 FList.Add("73,28,82,37,78,87,23,32");
                 FList.Add("74,29,92,47,79,97,24,42");
@@ -1204,7 +1204,7 @@ namespace EVRATRO.Models
                 FList.Add("93,98,89,39,48,84,34,43");
                 FList.Add("94,44,99,49");
                 FList.Add("95,40,04,59,90,09,45,54");
-                FList.Add("96,41,14,69,96,19,46,64");
+                FList.Add("96,41,14,69,91,19,46,64");
                 FList.Add("97,42,24,79,92,29,47,74");
                 FList.Add("98,43,34,89,93,39,48,84");
                 FList.Add("99,44,94,49");
@@ -1217,8 +1217,7 @@ namespace EVRATRO.Models
                 for (int indx = 0; indx < pttArray.Length; indx++)
                 {
                     // Entries are parsed to int before use, so "05" becomes key "5", matching the
-                    // grid's unpadded keys. A repeated number in an entry gets the stake added
-                    // once per occurrence.
+                    // grid's unpadded keys.
                     int t = Convert.ToInt32(pttArray[indx]);
                     if (JDTxtDictionary.ContainsKey(t.ToString()))
                     {
