@@ -86,6 +86,11 @@ namespace EVRATRO.Tests
             // The totals: quantities as typed, amounts with their combinations.
             Assert.Equal("7", Ui.Run(() => view.lbl_TQty.Text));
             Assert.Equal("150", Ui.Run(() => view.lbl_TAmt.Text));
+
+            // The boxes take digits only: a lone minus sign is no quantity.
+            KeyPressEventArgs minus = new KeyPressEventArgs('-');
+            Ui.Run(() => Session.Raise(view.txt_qty0, "OnKeyPress", minus));
+            Assert.True(minus.Handled);
             Ui.Run(() => model.FuntionKeyHandler(Keys.F2, null));
         }
 

@@ -1039,16 +1039,11 @@ namespace EVRATRO.Models
         //key press
         public void txt_NeumericKeyPress(object sender, KeyPressEventArgs e)
         {
-            // Lets digits, control keys such as Backspace, and one '-' per box through. Only typed
-            // keys pass through this filter; text set by code or pasted is not checked.
+            // Lets digits and control keys such as Backspace through. Only typed keys pass through
+            // this filter; text set by code or pasted is not checked.
             if (sender is TextBox)
             {
-                TextBox obj = (TextBox)sender;
-                if (e.KeyChar == '-' && obj.Text.IndexOf('-') == -1)
-                {
-                    e.Handled = false;
-                }
-                else if (!Char.IsDigit(e.KeyChar) && !Char.IsControl(e.KeyChar))
+                if (!Char.IsDigit(e.KeyChar) && !Char.IsControl(e.KeyChar))
                 {
                     e.Handled = true;
                 }
