@@ -1,11 +1,17 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
+using System.Text;
+using System.Threading;
 using System.Windows.Forms;
 using EVRATRO.Controller;
 using EVRATRO.Models;
+using EVRATRO.Properties;
 using EVRATRO.View.Dashboard;
 using Xunit;
 
@@ -110,6 +116,76 @@ namespace EVRATRO.Tests
             Ui.WaitFor(() => box.Text == "");
             Assert.Equal("90", winStatus());
             Assert.Equal(before + 90, Balance());
+        }
+
+        /// <summary>
+        /// Runs the action with the program's server calls of one kind (their Do code) failing as
+        /// on a broken network, while its other calls go through to the stand-in as before.
+        /// </summary>
+        public static void Failing(string call, Action action)
+        {
+            string server = (string)Settings.Default["EVRATRO_ServiceReference_Service"];
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            string proxy = "http://127.0.0.1:" + ((IPEndPoint)probe.LocalEndpoint).Port + "/";
+            probe.Stop();
+            HttpListener listener = new HttpListener();
+            listener.Prefixes.Add(proxy);
+            listener.Start();
+            new Thread(() =>
+            {
+                try
+                {
+                    while (true)
+                    {
+                        HttpListenerContext context = listener.GetContext();
+                        // A thread of its own: the program's workers wait on the pool for replies.
+                        new Thread(() => Pass(context, server, call)) { IsBackground = true }.Start();
+                    }
+                }
+                catch (Exception)
+                {
+                    // The listener was closed.
+                }
+            }) { IsBackground = true }.Start();
+            Settings.Default["EVRATRO_ServiceReference_Service"] = proxy + "Service.asmx";
+            try
+            {
+                action();
+            }
+            finally
+            {
+                Settings.Default["EVRATRO_ServiceReference_Service"] = server;
+                listener.Close();
+            }
+        }
+
+        /// <summary>Drops the connection of a call of the failing kind, and hands on any other.</summary>
+        static void Pass(HttpListenerContext context, string server, string call)
+        {
+            MemoryStream request = new MemoryStream();
+            context.Request.InputStream.CopyTo(request);
+            if (Encoding.UTF8.GetString(request.ToArray()).Contains("<Do>" + call + "</Do>"))
+            {
+                context.Response.Abort();
+                return;
+            }
+            using (WebClient client = new WebClient())
+            {
+                client.Headers["Content-Type"] = context.Request.ContentType;
+                client.Headers["SOAPAction"] = context.Request.Headers["SOAPAction"];
+                try
+                {
+                    byte[] reply = client.UploadData(server, request.ToArray());
+                    context.Response.ContentType = client.ResponseHeaders["Content-Type"];
+                    context.Response.OutputStream.Write(reply, 0, reply.Length);
+                    context.Response.Close();
+                }
+                catch (WebException)
+                {
+                    context.Response.Abort();
+                }
+            }
         }
 
         /// <summary>Raises an event of a control the way the control itself does (OnLeave, OnKeyPress...).</summary>

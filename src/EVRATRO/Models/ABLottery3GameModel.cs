@@ -1771,11 +1771,14 @@ namespace EVRATRO.Models
                     NowUserBalance = "-";
                     MessageBox.Show(wsStatus[1]);
                 }
-                ClaimTicketFlage = false;
             }
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message, "Exception", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            finally
+            {
+                ClaimTicketFlage = false;
             }
         }
 

@@ -1764,13 +1764,15 @@ namespace EVRATRO.Models
                     NowUserBalance = "-";
                     MessageBox.Show(CResArray[1]);
                 }
-                // Not reached when the request throws, so the claim is tried again on the next
-                // tick.
-                ClaimTicketFlage = false;
             }
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message, "Exception", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            finally
+            {
+                // Also when the request throws, so a failed claim is not tried again on its own.
+                ClaimTicketFlage = false;
             }
         }
 

@@ -2270,10 +2270,13 @@ namespace EVRATRO.Models
                     NowUserBalance = "-";
                     MessageBox.Show(rw[1]);
                 }
-                ClaimTicketFlage = false;
             }
             catch(Exception ex) {
                 MessageBox.Show(ex.Message, "Exception", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            finally
+            {
+                ClaimTicketFlage = false;
             }
         }
         private void BalanceWorker_DoWork(object sender, DoWorkEventArgs e)
