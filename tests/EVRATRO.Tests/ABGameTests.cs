@@ -153,7 +153,7 @@ namespace EVRATRO.Tests
                 model.CtrBetDropDown[0].SelectedIndex = 0;
             });
 
-            // A slip over the balance is not sold.
+            // A slip over the balance is not sold, and the dealer is told.
             Session.WaitToBet(model);
             double before = Session.Balance();
             int sold = Session.History("7").Length;
@@ -164,6 +164,7 @@ namespace EVRATRO.Tests
                 model.FuntionKeyHandler(Keys.F1, null);
             });
             Assert.Equal("0", Label("Qty"));
+            Ui.WaitForMessage("Failed: Check Balance.");
             Session.WaitForSale(model);
             Assert.Equal(sold, Session.History("7").Length);
             Assert.Equal(before, Session.Balance());

@@ -118,6 +118,25 @@ namespace EVRATRO.Tests
         }
 
         [Fact]
+        public void SlipsThatCannotBeSoldAreRefusedWithAMessage()
+        {
+            double before = Session.Balance();
+            int sold = Session.History("10").Length;
+
+            // A slip over the balance.
+            Session.WaitToBet(model);
+            Ui.Run(() =>
+            {
+                Row((view.txt_ct0, "1"), (view.txt_ct1, "2"), (view.txt_ct2, "3"), (view.txt_qty0, "9999"));
+                model.FuntionKeyHandler(Keys.F1, null);
+            });
+            Ui.WaitForMessage("Failed: Check Balance.");
+            Session.WaitForSale(model);
+            Assert.Equal(sold, Session.History("10").Length);
+            Assert.Equal(before, Session.Balance());
+        }
+
+        [Fact]
         public void TheViewsClaimBoxClaimsAWonTicket()
         {
             string barcode = Tickets.WonBarcode();

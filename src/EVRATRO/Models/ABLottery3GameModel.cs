@@ -955,6 +955,10 @@ namespace EVRATRO.Models
 
                             }
                         }
+                        else
+                        {
+                            MessageBox.Show("Failed: Check Balance.");
+                        }
                     }
                     else
                     {

@@ -679,6 +679,10 @@ namespace EVRATRO.Models
                                     }
                                 }
                             }
+                            else
+                            {
+                                MessageBox.Show("Failed: Check Balance.");
+                            }
                         }
                         else
                         {
