@@ -168,6 +168,25 @@ namespace EVRATRO.Tests
             Session.WaitForSale(model);
             Assert.Equal(sold, Session.History("7").Length);
             Assert.Equal(before, Session.Balance());
+
+            // A slip whose sale the network fails, at its first call or at the sale itself, is not
+            // sold, and the dealer is told.
+            foreach (var failure in new[] { Tuple.Create("drawtimetable", "Index was outside the bounds of the array.") })
+            {
+                Session.WaitToBet(model);
+                Session.Failing(failure.Item1, () =>
+                {
+                    Ui.Run(() =>
+                    {
+                        view.txt_4.Text = "1";
+                        model.FuntionKeyHandler(Keys.F1, null);
+                    });
+                    Ui.WaitForMessage(failure.Item2, 8);
+                });
+                Session.WaitForSale(model);
+            }
+            Assert.Equal(sold, Session.History("7").Length);
+            Assert.Equal(before, Session.Balance());
         }
 
         [Fact]

@@ -132,6 +132,22 @@ namespace EVRATRO.Tests
             });
             Ui.WaitForMessage("Failed: Check Balance.");
             Session.WaitForSale(model);
+
+            // A slip whose sale the network fails, at its first call or at the sale itself.
+            foreach (var failure in new[] { Tuple.Create("drawtimetable", "Index was outside the bounds of the array.") })
+            {
+                Session.WaitToBet(model);
+                Session.Failing(failure.Item1, () =>
+                {
+                    Ui.Run(() =>
+                    {
+                        Row((view.txt_ct0, "1"), (view.txt_ct1, "2"), (view.txt_ct2, "3"), (view.txt_qty0, "1"));
+                        model.FuntionKeyHandler(Keys.F1, null);
+                    });
+                    Ui.WaitForMessage(failure.Item2, 8);
+                });
+                Session.WaitForSale(model);
+            }
             Assert.Equal(sold, Session.History("10").Length);
             Assert.Equal(before, Session.Balance());
         }

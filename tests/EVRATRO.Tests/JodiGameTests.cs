@@ -141,6 +141,31 @@ namespace EVRATRO.Tests
         }
 
         [Fact]
+        public void SlipsThatCannotBeSoldAreRefusedWithAMessage()
+        {
+            double before = Session.Balance();
+            int sold = Session.History("9").Length;
+
+            // A slip whose sale the network fails, at its first call or at the sale itself.
+            foreach (var failure in new[] { Tuple.Create("drawtimetable", "Index was outside the bounds of the array.") })
+            {
+                Session.WaitToBet(model);
+                Session.Failing(failure.Item1, () =>
+                {
+                    Ui.Run(() =>
+                    {
+                        view.txt_JD12.Text = "1";
+                        model.FuntionKeyHandler(Keys.F1, null);
+                    });
+                    Ui.WaitForMessage(failure.Item2, 8);
+                });
+                Session.WaitForSale(model);
+            }
+            Assert.Equal(sold, Session.History("9").Length);
+            Assert.Equal(before, Session.Balance());
+        }
+
+        [Fact]
         public void TheViewsBarcodeBoxClaimsAWonTicket()
         {
             string barcode = Tickets.WonBarcode();

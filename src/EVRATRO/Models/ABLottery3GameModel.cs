@@ -1731,15 +1731,19 @@ namespace EVRATRO.Models
         //Call BuyTicket() Bet Background Worker
         private void BuyTicketWorker_DoWork(object sender, DoWorkEventArgs e, Dictionary<string, string> BetDictionary, List<string> BetList, int BetQty, double BetAmt, int MoreHands)
         {
-            // The flag is cleared before BuyTicket runs, not after.
+            // The flag is cleared once BuyTicket has run, even if it threw, so the bet timer
+            // waits for the answer.
             try
             {
-                BuyTicketFlage = false;
                 BuyTicket(BetDictionary, BetList, BetQty, BetAmt, MoreHands);
             }
             catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message, "Exception", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            finally
+            {
+                BuyTicketFlage = false;
             }
         }
 

@@ -525,7 +525,7 @@ namespace EVRATRO.Models
                 // The drawtimetable reply is split on '_': [0] is the server date or "Time Out",
                 // [1] the draw date, [2] the server time, [3] the admin time and [4] the last
                 // result. Indexes up to 3 are read before the "Time Out" test, so a shorter reply
-                // throws and the outer catch ends the purchase with no message.
+                // throws and the outer catch ends the purchase with its message.
                 String drawtimetable = new WebServiceController().TextResponse(AppGameID.ToString(), "drawtimetable");
                 var drawtimetableArray = drawtimetable.Split('_');
                 var ServerDate = drawtimetableArray[0];
@@ -701,6 +701,7 @@ namespace EVRATRO.Models
             }
             catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "Exception", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -1515,8 +1516,8 @@ namespace EVRATRO.Models
         //timer tick for buying tciket
         public void BetTimer_Tick(object sender, EventArgs e, BackgroundWorker BuyTicketWorker)
         {
-            // IsBusy plus the flag keep this to one run. The worker clears BuyTicketFlage as it
-            // starts, so each purchase is sent once and is not retried.
+            // IsBusy plus the flag keep this to one run. The worker clears BuyTicketFlage only as
+            // it ends, so each purchase is sent once and is not retried.
             if (!BuyTicketWorker.IsBusy && BuyTicketFlage)
             {
                 BuyTicketWorker.RunWorkerAsync();
@@ -1730,12 +1731,15 @@ namespace EVRATRO.Models
         {
             try
             {
-                // Cleared before BuyTicket so each purchase is attempted only once.
-                BuyTicketFlage = false;
+                // Cleared once BuyTicket has ended, so the bet timer waits for the answer.
                 this.BuyTicket(BetDictionary, BetList, BetQty, BetAmt, MoreHands);
             }
             catch (Exception ex)
             { }
+            finally
+            {
+                BuyTicketFlage = false;
+            }
         }
 
         //background worker for claim

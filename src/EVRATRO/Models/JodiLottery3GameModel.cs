@@ -1463,8 +1463,8 @@ namespace EVRATRO.Models
             string chkgame = new WebServiceController().TextResponse(AppGameID.ToString(), "drawtimetable");
             // The "drawtimetable" reply is "_"-separated. Index 0 is the timeout text, 1 is the
             // draw time sent on the receipt, 2 and 3 are read into locals, and 4 is a serial. At
-            // least five parts are needed, or the later index reads throw inside the worker, where
-            // the exception is swallowed.
+            // least five parts are needed, or the later index reads throw inside the worker, which
+            // shows the error.
             String[] twio = chkgame.Split('_');
             String timeOut = twio[0];
             String gameTime = twio[2];
@@ -2048,9 +2048,9 @@ namespace EVRATRO.Models
         }
         private void BetTimer_Tick(object sender, EventArgs e, BackgroundWorker BuyTicketWorker)
         {
-            // The buy worker starts on the first tick after purchase. Because the worker clears
-            // BuyTicketFlage as soon as it starts, a later tick sees the flag down. That tick
-            // refreshes the balance, clears the screen and stops this per-purchase timer.
+            // The buy worker starts on the first tick after purchase. Once the worker has cleared
+            // BuyTicketFlage at its end, a later tick sees the flag down. That tick refreshes the
+            // balance, clears the screen and stops this per-purchase timer.
             if (!BuyTicketWorker.IsBusy && BuyTicketFlage)
             {
                 BuyTicketWorker.RunWorkerAsync(); //buy ticket intimation..
@@ -2236,12 +2236,18 @@ namespace EVRATRO.Models
         {
             try
             {
-                // The flag is lowered before the call so the timer shows the result even if
-                // BuyTicket throws. The balance shown is then whatever NowUserBalance last held.
-                BuyTicketFlage = false;
+                // The flag is lowered once the call has ended, so the timer shows the result even
+                // if BuyTicket throws. The balance shown is then whatever NowUserBalance last held.
                 BuyTicket(BetDictionary, BetList, BetQty, BetAmt, MoreHands);
             }
-            catch (Exception) { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Exception", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            finally
+            {
+                BuyTicketFlage = false;
+            }
         }
         private void ClaimTicketWorker_DoWork(object sender, DoWorkEventArgs e)
         {
