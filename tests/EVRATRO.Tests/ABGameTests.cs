@@ -171,7 +171,8 @@ namespace EVRATRO.Tests
 
             // A slip whose sale the network fails, at its first call or at the sale itself, is not
             // sold, and the dealer is told.
-            foreach (var failure in new[] { Tuple.Create("drawtimetable", "Index was outside the bounds of the array.") })
+            foreach (var failure in new[] { Tuple.Create("drawtimetable", "Index was outside the bounds of the array."),
+                Tuple.Create("insertabbet", "Failed: Try After Some Time.") })
             {
                 Session.WaitToBet(model);
                 Session.Failing(failure.Item1, () =>

@@ -147,7 +147,8 @@ namespace EVRATRO.Tests
             int sold = Session.History("9").Length;
 
             // A slip whose sale the network fails, at its first call or at the sale itself.
-            foreach (var failure in new[] { Tuple.Create("drawtimetable", "Index was outside the bounds of the array.") })
+            foreach (var failure in new[] { Tuple.Create("drawtimetable", "Index was outside the bounds of the array."),
+                Tuple.Create("insertjdbet", "Failed: Try After Some Time.") })
             {
                 Session.WaitToBet(model);
                 Session.Failing(failure.Item1, () =>

@@ -885,6 +885,11 @@ namespace EVRATRO.Models
                             bool Pstatus = false;
 
                             DataTable dt = new WebServiceController().TableResponse(rstring, "insertabbet");
+                            // A call that failed on its way comes back as an empty table.
+                            if (dt.Rows.Count == 0)
+                            {
+                                MessageBox.Show("Failed: Try After Some Time.");
+                            }
                             foreach (DataRow row in dt.Rows)
                             {
                                 // Status is "code_balance_ticketdata". A positive code means

@@ -606,6 +606,11 @@ namespace EVRATRO.Models
                                 InsertBetStr = InsertBetStr + BuyerName;
                                 Boolean SMS = false;
                                 DataTable dt = new WebServiceController().TableResponse(InsertBetStr, "insertcrsbet");
+                                // A call that failed on its way comes back as an empty table.
+                                if (dt.Rows.Count == 0)
+                                {
+                                    MessageBox.Show("Failed: Try After Some Time.");
+                                }
                                 // Each row's Status is "code_balance_bets". A positive code means
                                 // success, with [1] the new balance and [2] a comma list of
                                 // key=value ticket fields. -1, -2 and -3 each show their own

@@ -1539,6 +1539,11 @@ namespace EVRATRO.Models
                             Revceipt += BuyerName;
                             Boolean pre = false;
                             DataTable balTable = new WebServiceController().TableResponse(Revceipt, "insertjdbet");
+                            // A call that failed on its way comes back as an empty table.
+                            if (balTable.Rows.Count == 0)
+                            {
+                                MessageBox.Show("Failed: Try After Some Time.");
+                            }
                             // Each status row reads "code_balance_key=value,...". A positive code
                             // is success and carries the new balance and the printable fields.
                             // Codes -1, -2 and -3 map to the messages below, and the first failing
