@@ -131,6 +131,7 @@ namespace EVRATRO.Tests
         {
             Ui.Run(() => model.FuntionKeyHandler(Keys.F1, null));
             Ui.WaitForMessage("Failed: check bet qty.");
+            Session.WaitForSale(model);
 
             // A draw that has passed.
             Session.WaitToBet(model);
@@ -188,6 +189,24 @@ namespace EVRATRO.Tests
             }
             Assert.Equal(sold, Session.History("7").Length);
             Assert.Equal(before, Session.Balance());
+
+            // A second slip while the first is being sold is refused, and the first is sold.
+            Session.WaitToBet(model);
+            Ui.Run(() =>
+            {
+                view.txt_5.Text = "1";
+                model.FuntionKeyHandler(Keys.F1, null);
+            });
+            Ui.Run(() =>
+            {
+                view.txt_6.Text = "1";
+                model.FuntionKeyHandler(Keys.F1, null);
+            });
+            Ui.WaitForMessage("Wait... try next time");
+            Session.WaitForSale(model);
+            DataRow[] history = Session.History("7");
+            Assert.Equal(sold + 1, history.Length);
+            Assert.EndsWith(",[A5]=1", Session.TicketData(history[0]));
         }
 
         [Fact]

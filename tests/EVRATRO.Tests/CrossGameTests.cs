@@ -151,6 +151,24 @@ namespace EVRATRO.Tests
             }
             Assert.Equal(sold, Session.History("10").Length);
             Assert.Equal(before, Session.Balance());
+
+            // A second slip while the first is being sold is refused, and the first is sold.
+            Session.WaitToBet(model);
+            Ui.Run(() =>
+            {
+                Row((view.txt_ct0, "4"), (view.txt_ct1, "5"), (view.txt_ct2, "6"), (view.txt_qty0, "1"));
+                model.FuntionKeyHandler(Keys.F1, null);
+            });
+            Ui.Run(() =>
+            {
+                Row((view.txt_ct0, "7"), (view.txt_ct1, "8"), (view.txt_ct2, "9"), (view.txt_qty0, "1"));
+                model.FuntionKeyHandler(Keys.F1, null);
+            });
+            Ui.WaitForMessage("Wait... try next time");
+            Session.WaitForSale(model);
+            DataRow[] history = Session.History("10");
+            Assert.Equal(sold + 1, history.Length);
+            Assert.Contains(",[ST1]=456-1", Session.TicketData(history[0]));
         }
 
         [Fact]

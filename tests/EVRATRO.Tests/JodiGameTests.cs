@@ -164,6 +164,24 @@ namespace EVRATRO.Tests
             }
             Assert.Equal(sold, Session.History("9").Length);
             Assert.Equal(before, Session.Balance());
+
+            // A second slip while the first is being sold is refused, and the first is sold.
+            Session.WaitToBet(model);
+            Ui.Run(() =>
+            {
+                view.txt_JD34.Text = "1";
+                model.FuntionKeyHandler(Keys.F1, null);
+            });
+            Ui.Run(() =>
+            {
+                view.txt_JD56.Text = "1";
+                model.FuntionKeyHandler(Keys.F1, null);
+            });
+            Ui.WaitForMessage("Wait... try next time");
+            Session.WaitForSale(model);
+            DataRow[] history = Session.History("9");
+            Assert.Equal(sold + 1, history.Length);
+            Assert.EndsWith(",[A34]=1", Session.TicketData(history[0]));
         }
 
         [Fact]

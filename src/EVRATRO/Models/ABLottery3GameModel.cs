@@ -683,8 +683,8 @@ namespace EVRATRO.Models
                 {
                     // BetTimeOutFlage is true near or after the draw cutoff. BetFlage stops a
                     // second F1 press from starting another purchase while this one is being set
-                    // up.
-                    if (BetTimeOutFlage == false && BetFlage == true)
+                    // up, and BuyTicketFlage while the last one is still being sold.
+                    if (BetTimeOutFlage == false && BetFlage == true && BuyTicketFlage == false)
                     {
 
                         BetFlage = false;

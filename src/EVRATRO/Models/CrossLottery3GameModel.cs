@@ -418,8 +418,9 @@ namespace EVRATRO.Models
                 {
                     // BetTimeOutFlage closes betting near the draw and during reloads. BetFlage
                     // blocks a second F1 while this one is being assembled, and the finally block
-                    // sets it back to true on every path.
-                    if (!BetTimeOutFlage && BetFlage)
+                    // sets it back to true on every path. BuyTicketFlage blocks it while the last
+                    // slip is still being sold.
+                    if (!BetTimeOutFlage && BetFlage && !BuyTicketFlage)
                     {
                         BetFlage = false;
                         var roleId = GlobalVarController.Instance.SessionItem["RoleId"].ToString();

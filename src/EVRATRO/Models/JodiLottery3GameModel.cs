@@ -1356,10 +1356,10 @@ namespace EVRATRO.Models
                 //buy bar code
                 try
                 {
-                    // Buying needs the draw to be open (not timed out) and BetFlage set. Only
-                    // session roles "6" and "1" may buy, and there must be at least one upcoming
-                    // draw time.
-                    if (BetTimeOutFlage == false && BetFlage == true)
+                    // Buying needs the draw to be open (not timed out), BetFlage set and the last
+                    // slip sold. Only session roles "6" and "1" may buy, and there must be at least
+                    // one upcoming draw time.
+                    if (BetTimeOutFlage == false && BetFlage == true && BuyTicketFlage == false)
                     {
                         JDBetSr = JDSelectedSr;
                         BetGameID = GameID;
@@ -1427,7 +1427,7 @@ namespace EVRATRO.Models
                     }
                     else
                     {
-                        MessageBox.Show("Game Time Out.");
+                        MessageBox.Show(BuyTicketFlage ? "Wait... try next time" : "Game Time Out.");
                     }
                 }
                 catch (Exception) { }
@@ -1442,7 +1442,7 @@ namespace EVRATRO.Models
         public void StartBuyTicketWorker(int MoreHands, Dictionary<string, String> BetDictionary, List<string> BetList)
         {
             JDAllBetFlage = false;
-            BackgroundWorker BuyTicketWorker = new BackgroundWorker();
+            BuyTicketWorker = new BackgroundWorker();
             BuyTicketFlage = true;
             LblDictionary["Message"].Text = "Please wait...";
             // Qty and amount are captured here from the fields F1 just set. The ClearBet call
