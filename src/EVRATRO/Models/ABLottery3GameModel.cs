@@ -933,7 +933,7 @@ namespace EVRATRO.Models
                                         }
                                         catch (Exception ex)
                                         {
-
+                                            MessageBox.Show(ex.Message, "Exception", MessageBoxButtons.OK, MessageBoxIcon.Error);
                                         }
                                     }
                                 }
@@ -1776,7 +1776,7 @@ namespace EVRATRO.Models
                     }
                     catch (Exception ex)
                     {
-
+                        MessageBox.Show(ex.Message, "Exception", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                 }
                 else
@@ -1857,7 +1857,7 @@ namespace EVRATRO.Models
             }
             catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message, "Exception", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

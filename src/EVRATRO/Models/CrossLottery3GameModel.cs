@@ -659,7 +659,9 @@ namespace EVRATRO.Models
                                                 printDocument.Print();
                                             }
                                             catch (Exception ex)
-                                            { }
+                                            {
+                                                MessageBox.Show(ex.Message, "Exception", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                            }
                                         }
                                         else if (!SMS)
                                         {
@@ -1769,7 +1771,9 @@ namespace EVRATRO.Models
                         printDocument.Print();
                     }
                     catch (Exception ex)
-                    { }
+                    {
+                        MessageBox.Show(ex.Message, "Exception", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    }
                 }
                 else
                 {
@@ -1850,7 +1854,9 @@ namespace EVRATRO.Models
                 printDocument.Print();
             }
             catch (Exception ex)
-            { }
+            {
+                MessageBox.Show(ex.Message, "Exception", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         //method for priting ticket

@@ -1584,7 +1584,7 @@ namespace EVRATRO.Models
                                         printDocument.PrintController = new StandardPrintController();
                                         printDocument.PrintPage += (sender, e) => PrintListner(sender, e, BetDictionary, BetList);
                                         try { printDocument.Print(); }
-                                        catch (Exception) { }
+                                        catch (Exception ex) { MessageBox.Show(ex.Message, "Exception", MessageBoxButtons.OK, MessageBoxIcon.Error); }
                                     }
                                     else
                                     {
@@ -2274,7 +2274,7 @@ namespace EVRATRO.Models
                     {
                         printDocument.Print();
                     }
-                    catch (Exception) { }
+                    catch (Exception ex) { MessageBox.Show(ex.Message, "Exception", MessageBoxButtons.OK, MessageBoxIcon.Error); }
                 }
                 else
                 {
@@ -2336,7 +2336,7 @@ namespace EVRATRO.Models
             printDocument.PrintController = new StandardPrintController();
             printDocument.PrintPage += new PrintPageEventHandler((sender, e) => PrintListner(sender, e, BetDictionary, BetList));
             try { printDocument.Print(); }
-            catch (Exception) { }
+            catch (Exception ex) { MessageBox.Show(ex.Message, "Exception", MessageBoxButtons.OK, MessageBoxIcon.Error); }
         }
         public void PrintTickets(PrintPageEventArgs e, Dictionary<string, String> BetDictionary)
         {
