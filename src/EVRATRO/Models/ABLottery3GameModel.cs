@@ -2012,6 +2012,7 @@ namespace EVRATRO.Models
                         scx += 0.55f;
                     }
                 }
+                using (Font tstFont = new System.Drawing.Font("Courier New", 11, FontStyle.Bold))
                 using (BarcodeProfessional Bc = new BarcodeProfessional())
                 {
                     Bc.Symbology = Symbology.Code128;
@@ -2022,10 +2023,7 @@ namespace EVRATRO.Models
                     // txt_ClaimAllBarcode reads back for claims.
                     Bc.Code = BetDictionary["BarCode="];
                     Bc.CodeAlignment = Alignment.AboveCenter;
-                    using (Font tstFont = new System.Drawing.Font("Courier New", 11, FontStyle.Bold))
-                    {
-                        Bc.Font = tstFont;
-                    }
+                    Bc.Font = tstFont;
                     scx += css;
                     Bc.DrawOnCanvas(e.Graphics, new PointF(0.1f, scx));
                 }

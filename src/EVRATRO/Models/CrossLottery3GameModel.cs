@@ -2027,6 +2027,7 @@ namespace EVRATRO.Models
                 }
 
                 //generate barcode
+                using (var barcodeFont = new Font("Microsoft Sans Serif", 11, FontStyle.Bold))
                 using (Neodynamic.WinControls.BarcodeProfessional.BarcodeProfessional barcode8 = new Neodynamic.WinControls.BarcodeProfessional.BarcodeProfessional())
                 {
                     // Code128 of the server's BarCode= value.
@@ -2036,13 +2037,14 @@ namespace EVRATRO.Models
                     barcode8.BarHeight = 0.31;
                     barcode8.Code = BetDictionary["BarCode="];
                     barcode8.CodeAlignment = Neodynamic.WinControls.BarcodeProfessional.Alignment.TopCenter;
-                    barcode8.Font = new Font("Microsoft Sans Serif", 11, FontStyle.Bold);
+                    barcode8.Font = barcodeFont;
                     c = c + ba;
                     barcode8.DrawOnCanvas(e.Graphics, new PointF(0.1f, c));
                 }
                 // Placed 90 units below the last text line, under the barcode.
-                e.Graphics.DrawString("--------------------------------------------------------", new Font("Microsoft Sans Serif", 8, FontStyle.Bold), Brushes.Black,
-                    new RectangleF(new PointF(10, b+90), new SizeF(570f, 50f)));
+                using (var lineFont = new Font("Microsoft Sans Serif", 8, FontStyle.Bold))
+                    e.Graphics.DrawString("--------------------------------------------------------", lineFont, Brushes.Black,
+                        new RectangleF(new PointF(10, b+90), new SizeF(570f, 50f)));
             }
         }
 
@@ -2057,17 +2059,20 @@ namespace EVRATRO.Models
         public void PrintScanStatus(PrintPageEventArgs e)
         {
             // Win slip for a claim; WinStatus is the amount from the claim reply.
-            var font = new Font("Microsoft Sans Serif", 8, FontStyle.Bold);
-            var fontbold = new Font("Microsoft Sans Serif", 8, FontStyle.Regular);
-            var Smallfontbold = new Font("Microsoft Sans Serif", 7, FontStyle.Regular);
-            e.Graphics.DrawString(GlobalVarController.GlobalInstance.SessionItem["Description"].ToString(),
-                new Font("Microsoft Sans Serif", 10, FontStyle.Bold), Brushes.Black, new PointF(5, 2));
-            e.Graphics.DrawString("Congratulations! " , new Font("Microsoft Sans Serif", 10, FontStyle.Bold), Brushes.Black,
-                            new RectangleF(new PointF(20, 20), new SizeF(570f, 50f)));
-            e.Graphics.DrawString("Yuo have won Amt. " + WinStatus, font, Brushes.Black,
-                            new PointF(5, 42));
-            e.Graphics.DrawString("--------------------------------------- ", font, Brushes.Black,
-                            new PointF(5, 72));
+            using (var font = new Font("Microsoft Sans Serif", 8, FontStyle.Bold))
+            using (var fontbold = new Font("Microsoft Sans Serif", 8, FontStyle.Regular))
+            using (var Smallfontbold = new Font("Microsoft Sans Serif", 7, FontStyle.Regular))
+            using (var headFont = new Font("Microsoft Sans Serif", 10, FontStyle.Bold))
+            {
+                e.Graphics.DrawString(GlobalVarController.GlobalInstance.SessionItem["Description"].ToString(),
+                    headFont, Brushes.Black, new PointF(5, 2));
+                e.Graphics.DrawString("Congratulations! " , headFont, Brushes.Black,
+                                new RectangleF(new PointF(20, 20), new SizeF(570f, 50f)));
+                e.Graphics.DrawString("Yuo have won Amt. " + WinStatus, font, Brushes.Black,
+                                new PointF(5, 42));
+                e.Graphics.DrawString("--------------------------------------- ", font, Brushes.Black,
+                                new PointF(5, 72));
+            }
         }
     }
 }

@@ -2349,6 +2349,7 @@ namespace EVRATRO.Models
             using (Font TicketFont = new Font("Courier New", 9, FontStyle.Bold))
             using (Font TableHeadFont = new Font("Courier New", 8, FontStyle.Bold))
             using (Font TableBodyFont = new Font("Courier New", 7, FontStyle.Regular))
+            using (Font NoteFont = new Font("Courier New", 6, FontStyle.Regular))
             {
                 using (Font Font1 = new Font("Courier New", 8, FontStyle.Bold))
                 {
@@ -2440,10 +2441,11 @@ namespace EVRATRO.Models
                       TicketFont, Brushes.Black, new PointF(5, YGap));
                 YGap += +14;
                 e.Graphics.DrawString("For claiming any gift you have to show  the original " + Environment.NewLine +
-                    "acknowledgement receipt. ", new Font("Courier New", 6, FontStyle.Regular),
+                    "acknowledgement receipt. ", NoteFont,
                     Brushes.Black, new PointF(5, YGap + 0));
 
             }
+            using (Font myFont = new Font("Microsoft Sans Serif", 11, FontStyle.Bold))
             using (Neodynamic.WinControls.BarcodeProfessional.BarcodeProfessional barcode = new Neodynamic.WinControls.BarcodeProfessional.BarcodeProfessional())
             {
                 barcode.Symbology = Neodynamic.WinControls.BarcodeProfessional.Symbology.Code39;
@@ -2455,10 +2457,7 @@ namespace EVRATRO.Models
                 // uppercased hex.
                 barcode.Code = BetDictionary["BarCode="];
                 barcode.CodeAlignment = Neodynamic.WinControls.BarcodeProfessional.Alignment.BelowRight;
-                using (Font myFont = new Font("Microsoft Sans Serif", 11, FontStyle.Bold))
-                {
-                    barcode.Font = myFont;
-                }
+                barcode.Font = myFont;
                 // Each extra bet row (ftk) pushes the barcode further down. The barcode is drawn
                 // in inches, so these offsets are inch values while the text above uses page
                 // units.
