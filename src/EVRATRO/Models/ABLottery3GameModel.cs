@@ -631,6 +631,7 @@ namespace EVRATRO.Models
             BackTimer.Interval = 1000;
             BackTimer.Tick += new EventHandler(BackTimer_Tick);
             //Balance Timer Method Bind
+            if (BalanceTimer != null) BalanceTimer.Dispose();
             BalanceTimer = new Timer();
             BalanceTimer.Enabled = true;
             BalanceTimer.Start();

@@ -361,6 +361,7 @@ namespace EVRATRO.Models
             BackTimer.Tick += new EventHandler(BackTimer_Tick);
 
             //declare timer
+            if (BalanceTimer != null) BalanceTimer.Dispose();
             BalanceTimer = new Timer();
             BalanceTimer.Enabled = true;
             BalanceTimer.Start();

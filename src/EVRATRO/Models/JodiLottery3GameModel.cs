@@ -633,6 +633,7 @@ namespace EVRATRO.Models
             BalanceWorker = new BackgroundWorker();
             ChangebleGameWorker = new BackgroundWorker();
             //---------------------------
+            if (BalanceTimer != null) BalanceTimer.Dispose();
             BalanceTimer = new System.Windows.Forms.Timer();
             BalanceTimer.Enabled = true;
             BalanceTimer.Start();
