@@ -620,6 +620,7 @@ namespace EVRATRO.Models
             MoreDrawTimeWorker = new BackgroundWorker();
             DrawTimeTableWorker = new BackgroundWorker();
             DrawResultWorker = new BackgroundWorker();
+            DrawResultCountWorker = new BackgroundWorker();
             BalanceWorker = new BackgroundWorker();
             ChangebleGameWorker = new BackgroundWorker();
 
