@@ -1598,8 +1598,8 @@ namespace EVRATRO.Models
             {
                 ChangebleGameStatus = false;
                 BindChangebleGame();
-                DrawResultWorker.CancelAsync();
-                DrawResultWorker.Dispose();
+                ChangebleGameWorker.CancelAsync();
+                ChangebleGameWorker.Dispose();
                 GC.Collect();
             }
 

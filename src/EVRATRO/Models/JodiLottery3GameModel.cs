@@ -2127,8 +2127,8 @@ namespace EVRATRO.Models
             {
                 ChangebleGameStatus = false;
                 BindChangebleGame();
-                DrawResultWorker.CancelAsync();
-                DrawResultWorker.Dispose();
+                ChangebleGameWorker.CancelAsync();
+                ChangebleGameWorker.Dispose();
                 System.GC.Collect();
             }
 
