@@ -771,7 +771,7 @@ namespace EVRATRO.Models
                 }
                 catch (Exception e)
                 {
-
+                    MessageBox.Show(e.Message, "Exception", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
                 finally
                 {

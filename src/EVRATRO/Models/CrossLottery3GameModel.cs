@@ -457,7 +457,7 @@ namespace EVRATRO.Models
 
                                 // Both DrawTime and DrawTimeId get the displayed time text of the
                                 // selected item, not its "id" value. Any exception here ends the
-                                // attempt with no message.
+                                // attempt with its message.
                                 DrawTime = this.CtrBetDropDown[0].GetItemText(this.CtrBetDropDown[0].Items[this.CtrBetDropDown[0].SelectedIndex]);
                                 DrawTimeId = DrawTime;
                                 // This only queues the purchase; the request goes out on a later
@@ -486,7 +486,9 @@ namespace EVRATRO.Models
                     }
                 }
                 catch (Exception ex)
-                { }
+                {
+                    MessageBox.Show(ex.Message, "Exception", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
                 finally
                 {
                     // Runs as soon as the worker is queued, before the server answers. The draw

@@ -1432,7 +1432,7 @@ namespace EVRATRO.Models
                         MessageBox.Show(BuyTicketFlage ? "Wait... try next time" : "Game Time Out.");
                     }
                 }
-                catch (Exception) { }
+                catch (Exception ex) { MessageBox.Show(ex.Message, "Exception", MessageBoxButtons.OK, MessageBoxIcon.Error); }
                 finally
                 {
                     BetFlage = true;
