@@ -542,7 +542,7 @@ namespace EVRATRO.View.Controls._1024
 			this.txt_FamilyQty.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.txt_FamilyQty.Font = new System.Drawing.Font("Microsoft Sans Serif", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 			this.txt_FamilyQty.ForeColor = System.Drawing.Color.Blue;
-			this.txt_FamilyQty.Location = new System.Drawing.Point(1101, 411);
+			this.txt_FamilyQty.Location = new System.Drawing.Point(924, 411);
 			this.txt_FamilyQty.Margin = new System.Windows.Forms.Padding(0);
 			this.txt_FamilyQty.MaxLength = 3;
 			this.txt_FamilyQty.Name = "txt_FamilyQty";
