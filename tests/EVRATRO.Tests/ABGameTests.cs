@@ -131,6 +131,7 @@ namespace EVRATRO.Tests
         {
             Ui.Run(() => model.FuntionKeyHandler(Keys.F1, null));
             Ui.WaitForMessage("Failed: check bet qty.");
+            Session.WaitForSale(model);
 
             // A draw that has passed.
             Session.WaitToBet(model);
@@ -153,7 +154,7 @@ namespace EVRATRO.Tests
                 model.CtrBetDropDown[0].SelectedIndex = 0;
             });
 
-            // A slip over the balance is not sold.
+            // A slip over the balance is not sold, and the dealer is told.
             Session.WaitToBet(model);
             double before = Session.Balance();
             int sold = Session.History("7").Length;
@@ -164,9 +165,48 @@ namespace EVRATRO.Tests
                 model.FuntionKeyHandler(Keys.F1, null);
             });
             Assert.Equal("0", Label("Qty"));
+            Ui.WaitForMessage("Failed: Check Balance.");
             Session.WaitForSale(model);
             Assert.Equal(sold, Session.History("7").Length);
             Assert.Equal(before, Session.Balance());
+
+            // A slip whose sale the network fails, at its first call or at the sale itself, is not
+            // sold, and the dealer is told.
+            foreach (var failure in new[] { Tuple.Create("drawtimetable", "Index was outside the bounds of the array."),
+                Tuple.Create("insertabbet", "Failed: Try After Some Time.") })
+            {
+                Session.WaitToBet(model);
+                Session.Failing(failure.Item1, () =>
+                {
+                    Ui.Run(() =>
+                    {
+                        view.txt_4.Text = "1";
+                        model.FuntionKeyHandler(Keys.F1, null);
+                    });
+                    Ui.WaitForMessage(failure.Item2, 8);
+                });
+                Session.WaitForSale(model);
+            }
+            Assert.Equal(sold, Session.History("7").Length);
+            Assert.Equal(before, Session.Balance());
+
+            // A second slip while the first is being sold is refused, and the first is sold.
+            Session.WaitToBet(model);
+            Ui.Run(() =>
+            {
+                view.txt_5.Text = "1";
+                model.FuntionKeyHandler(Keys.F1, null);
+            });
+            Ui.Run(() =>
+            {
+                view.txt_6.Text = "1";
+                model.FuntionKeyHandler(Keys.F1, null);
+            });
+            Ui.WaitForMessage("Wait... try next time");
+            Session.WaitForSale(model);
+            DataRow[] history = Session.History("7");
+            Assert.Equal(sold + 1, history.Length);
+            Assert.EndsWith(",[A5]=1", Session.TicketData(history[0]));
         }
 
         [Fact]
@@ -177,6 +217,15 @@ namespace EVRATRO.Tests
 
             Ui.Run(() => view.txt_ClaimAllBarcode.Text = barcode);
             Ui.WaitForMessage("This ticket is already claimed.");
+
+            // A claim that the network fails ends with its error, and the box takes the next scan.
+            Ui.WaitFor(() => !model.ClaimTicketFlage && view.txt_ClaimAllBarcode.Text == "");
+            Session.Failing("barcodeclaim", () =>
+            {
+                Ui.Run(() => view.txt_ClaimAllBarcode.Text = barcode);
+                Ui.WaitForMessage("Index was outside the bounds of the array.");
+                Ui.WaitFor(() => !model.ClaimTicketFlage && view.txt_ClaimAllBarcode.Text == "", 5);
+            });
         }
     }
 }

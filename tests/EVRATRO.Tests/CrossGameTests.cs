@@ -86,6 +86,11 @@ namespace EVRATRO.Tests
             // The totals: quantities as typed, amounts with their combinations.
             Assert.Equal("7", Ui.Run(() => view.lbl_TQty.Text));
             Assert.Equal("150", Ui.Run(() => view.lbl_TAmt.Text));
+
+            // The boxes take digits only: a lone minus sign is no quantity.
+            KeyPressEventArgs minus = new KeyPressEventArgs('-');
+            Ui.Run(() => Session.Raise(view.txt_qty0, "OnKeyPress", minus));
+            Assert.True(minus.Handled);
             Ui.Run(() => model.FuntionKeyHandler(Keys.F2, null));
         }
 
@@ -113,10 +118,73 @@ namespace EVRATRO.Tests
         }
 
         [Fact]
+        public void SlipsThatCannotBeSoldAreRefusedWithAMessage()
+        {
+            double before = Session.Balance();
+            int sold = Session.History("10").Length;
+
+            // A slip over the balance.
+            Session.WaitToBet(model);
+            Ui.Run(() =>
+            {
+                Row((view.txt_ct0, "1"), (view.txt_ct1, "2"), (view.txt_ct2, "3"), (view.txt_qty0, "9999"));
+                model.FuntionKeyHandler(Keys.F1, null);
+            });
+            Ui.WaitForMessage("Failed: Check Balance.");
+            Session.WaitForSale(model);
+
+            // A slip whose sale the network fails, at its first call or at the sale itself.
+            foreach (var failure in new[] { Tuple.Create("drawtimetable", "Index was outside the bounds of the array."),
+                Tuple.Create("insertcrsbet", "Failed: Try After Some Time.") })
+            {
+                Session.WaitToBet(model);
+                Session.Failing(failure.Item1, () =>
+                {
+                    Ui.Run(() =>
+                    {
+                        Row((view.txt_ct0, "1"), (view.txt_ct1, "2"), (view.txt_ct2, "3"), (view.txt_qty0, "1"));
+                        model.FuntionKeyHandler(Keys.F1, null);
+                    });
+                    Ui.WaitForMessage(failure.Item2, 8);
+                });
+                Session.WaitForSale(model);
+            }
+            Assert.Equal(sold, Session.History("10").Length);
+            Assert.Equal(before, Session.Balance());
+
+            // A second slip while the first is being sold is refused, and the first is sold.
+            Session.WaitToBet(model);
+            Ui.Run(() =>
+            {
+                Row((view.txt_ct0, "4"), (view.txt_ct1, "5"), (view.txt_ct2, "6"), (view.txt_qty0, "1"));
+                model.FuntionKeyHandler(Keys.F1, null);
+            });
+            Ui.Run(() =>
+            {
+                Row((view.txt_ct0, "7"), (view.txt_ct1, "8"), (view.txt_ct2, "9"), (view.txt_qty0, "1"));
+                model.FuntionKeyHandler(Keys.F1, null);
+            });
+            Ui.WaitForMessage("Wait... try next time");
+            Session.WaitForSale(model);
+            DataRow[] history = Session.History("10");
+            Assert.Equal(sold + 1, history.Length);
+            Assert.Contains(",[ST1]=456-1", Session.TicketData(history[0]));
+        }
+
+        [Fact]
         public void TheViewsClaimBoxClaimsAWonTicket()
         {
             string barcode = Tickets.WonBarcode();
             Session.ClaimInBox(view.txt_ClaimAllBarcode, barcode, () => model.WinStatus);
+
+            // A claim that the network fails ends with its error, and the box takes the next scan.
+            Ui.WaitFor(() => !model.ClaimTicketFlage && view.txt_ClaimAllBarcode.Text == "");
+            Session.Failing("barcodeclaim", () =>
+            {
+                Ui.Run(() => view.txt_ClaimAllBarcode.Text = barcode);
+                Ui.WaitForMessage("Index was outside the bounds of the array.");
+                Ui.WaitFor(() => !model.ClaimTicketFlage && view.txt_ClaimAllBarcode.Text == "", 5);
+            });
         }
     }
 }

@@ -105,6 +105,29 @@ namespace EVRATRO.Tests
         }
 
         [Fact]
+        public void AFamilyPutsTheStakeOnEachOfItsNumbers()
+        {
+            // The family boxes, hidden on both screens, apply once both hold a number, and empty.
+            foreach (var family in new[]
+            {
+                Tuple.Create("0", new[] { 0, 5, 50, 55 }),
+                Tuple.Create("32", new[] { 23, 28, 32, 37, 73, 78, 82, 87 }),
+                Tuple.Create("49", new[] { 44, 49, 94, 99 }),
+                Tuple.Create("53", new[] { 3, 8, 30, 35, 53, 58, 80, 85 }),
+                Tuple.Create("71", new[] { 12, 17, 21, 26, 62, 67, 71, 76 }),
+                Tuple.Create("96", new[] { 14, 19, 41, 46, 64, 69, 91, 96 }),
+            })
+            {
+                Enter(view.txt_FamilyQty, "2");
+                Enter(view.txt_FamilyNum, family.Item1);
+                Assert.Equal(family.Item2.Select(n => "2"), family.Item2.Select(n => Text(model.JDTxtDictionary[n.ToString()])));
+                Assert.Equal((2 * family.Item2.Length).ToString(), Text(view.lbl_Qty0));
+                Assert.Equal("", Text(view.txt_FamilyNum) + Text(view.txt_FamilyQty));
+                Ui.Run(() => model.FuntionKeyHandler(Keys.F2, null));
+            }
+        }
+
+        [Fact]
         public void F2ClearsTheSlipAndF1WithoutAStakeIsRefused()
         {
             Ui.Run(() => view.txt_JD33.Text = "5");
@@ -118,10 +141,63 @@ namespace EVRATRO.Tests
         }
 
         [Fact]
+        public void SlipsThatCannotBeSoldAreRefusedWithAMessage()
+        {
+            double before = Session.Balance();
+            int sold = Session.History("9").Length;
+
+            // A slip whose sale the network fails, at its first call or at the sale itself.
+            foreach (var failure in new[] { Tuple.Create("drawtimetable", "Index was outside the bounds of the array."),
+                Tuple.Create("insertjdbet", "Failed: Try After Some Time.") })
+            {
+                Session.WaitToBet(model);
+                Session.Failing(failure.Item1, () =>
+                {
+                    Ui.Run(() =>
+                    {
+                        view.txt_JD12.Text = "1";
+                        model.FuntionKeyHandler(Keys.F1, null);
+                    });
+                    Ui.WaitForMessage(failure.Item2, 8);
+                });
+                Session.WaitForSale(model);
+            }
+            Assert.Equal(sold, Session.History("9").Length);
+            Assert.Equal(before, Session.Balance());
+
+            // A second slip while the first is being sold is refused, and the first is sold.
+            Session.WaitToBet(model);
+            Ui.Run(() =>
+            {
+                view.txt_JD34.Text = "1";
+                model.FuntionKeyHandler(Keys.F1, null);
+            });
+            Ui.Run(() =>
+            {
+                view.txt_JD56.Text = "1";
+                model.FuntionKeyHandler(Keys.F1, null);
+            });
+            Ui.WaitForMessage("Wait... try next time");
+            Session.WaitForSale(model);
+            DataRow[] history = Session.History("9");
+            Assert.Equal(sold + 1, history.Length);
+            Assert.EndsWith(",[A34]=1", Session.TicketData(history[0]));
+        }
+
+        [Fact]
         public void TheViewsBarcodeBoxClaimsAWonTicket()
         {
             string barcode = Tickets.WonBarcode();
             Session.ClaimInBox(view.txt_BarCode, barcode, () => model.WinStatus);
+
+            // A claim that the network fails ends with its error, and the box takes the next scan.
+            Ui.WaitFor(() => !model.ClaimTicketFlage && view.txt_BarCode.Text == "");
+            Session.Failing("barcodeclaim", () =>
+            {
+                Ui.Run(() => view.txt_BarCode.Text = barcode);
+                Ui.WaitForMessage("Index was outside the bounds of the array.");
+                Ui.WaitFor(() => !model.ClaimTicketFlage && view.txt_BarCode.Text == "", 5);
+            });
         }
     }
 }

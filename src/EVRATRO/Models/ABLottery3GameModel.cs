@@ -620,6 +620,7 @@ namespace EVRATRO.Models
             MoreDrawTimeWorker = new BackgroundWorker();
             DrawTimeTableWorker = new BackgroundWorker();
             DrawResultWorker = new BackgroundWorker();
+            DrawResultCountWorker = new BackgroundWorker();
             BalanceWorker = new BackgroundWorker();
             ChangebleGameWorker = new BackgroundWorker();
 
@@ -631,6 +632,7 @@ namespace EVRATRO.Models
             BackTimer.Interval = 1000;
             BackTimer.Tick += new EventHandler(BackTimer_Tick);
             //Balance Timer Method Bind
+            if (BalanceTimer != null) BalanceTimer.Dispose();
             BalanceTimer = new Timer();
             BalanceTimer.Enabled = true;
             BalanceTimer.Start();
@@ -683,8 +685,8 @@ namespace EVRATRO.Models
                 {
                     // BetTimeOutFlage is true near or after the draw cutoff. BetFlage stops a
                     // second F1 press from starting another purchase while this one is being set
-                    // up.
-                    if (BetTimeOutFlage == false && BetFlage == true)
+                    // up, and BuyTicketFlage while the last one is still being sold.
+                    if (BetTimeOutFlage == false && BetFlage == true && BuyTicketFlage == false)
                     {
 
                         BetFlage = false;
@@ -769,7 +771,7 @@ namespace EVRATRO.Models
                 }
                 catch (Exception e)
                 {
-
+                    MessageBox.Show(e.Message, "Exception", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
                 finally
                 {
@@ -885,6 +887,11 @@ namespace EVRATRO.Models
                             bool Pstatus = false;
 
                             DataTable dt = new WebServiceController().TableResponse(rstring, "insertabbet");
+                            // A call that failed on its way comes back as an empty table.
+                            if (dt.Rows.Count == 0)
+                            {
+                                MessageBox.Show("Failed: Try After Some Time.");
+                            }
                             foreach (DataRow row in dt.Rows)
                             {
                                 // Status is "code_balance_ticketdata". A positive code means
@@ -928,7 +935,7 @@ namespace EVRATRO.Models
                                         }
                                         catch (Exception ex)
                                         {
-
+                                            MessageBox.Show(ex.Message, "Exception", MessageBoxButtons.OK, MessageBoxIcon.Error);
                                         }
                                     }
                                 }
@@ -954,6 +961,10 @@ namespace EVRATRO.Models
 
 
                             }
+                        }
+                        else
+                        {
+                            MessageBox.Show("Failed: Check Balance.");
                         }
                     }
                     else
@@ -1587,8 +1598,8 @@ namespace EVRATRO.Models
             {
                 ChangebleGameStatus = false;
                 BindChangebleGame();
-                DrawResultWorker.CancelAsync();
-                DrawResultWorker.Dispose();
+                ChangebleGameWorker.CancelAsync();
+                ChangebleGameWorker.Dispose();
                 GC.Collect();
             }
 
@@ -1727,15 +1738,19 @@ namespace EVRATRO.Models
         //Call BuyTicket() Bet Background Worker
         private void BuyTicketWorker_DoWork(object sender, DoWorkEventArgs e, Dictionary<string, string> BetDictionary, List<string> BetList, int BetQty, double BetAmt, int MoreHands)
         {
-            // The flag is cleared before BuyTicket runs, not after.
+            // The flag is cleared once BuyTicket has run, even if it threw, so the bet timer
+            // waits for the answer.
             try
             {
-                BuyTicketFlage = false;
                 BuyTicket(BetDictionary, BetList, BetQty, BetAmt, MoreHands);
             }
             catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message, "Exception", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            finally
+            {
+                BuyTicketFlage = false;
             }
         }
 
@@ -1763,7 +1778,7 @@ namespace EVRATRO.Models
                     }
                     catch (Exception ex)
                     {
-
+                        MessageBox.Show(ex.Message, "Exception", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                 }
                 else
@@ -1771,11 +1786,14 @@ namespace EVRATRO.Models
                     NowUserBalance = "-";
                     MessageBox.Show(wsStatus[1]);
                 }
-                ClaimTicketFlage = false;
             }
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message, "Exception", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            finally
+            {
+                ClaimTicketFlage = false;
             }
         }
 
@@ -1841,7 +1859,7 @@ namespace EVRATRO.Models
             }
             catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message, "Exception", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -1996,6 +2014,7 @@ namespace EVRATRO.Models
                         scx += 0.55f;
                     }
                 }
+                using (Font tstFont = new System.Drawing.Font("Courier New", 11, FontStyle.Bold))
                 using (BarcodeProfessional Bc = new BarcodeProfessional())
                 {
                     Bc.Symbology = Symbology.Code128;
@@ -2006,10 +2025,7 @@ namespace EVRATRO.Models
                     // txt_ClaimAllBarcode reads back for claims.
                     Bc.Code = BetDictionary["BarCode="];
                     Bc.CodeAlignment = Alignment.AboveCenter;
-                    using (Font tstFont = new System.Drawing.Font("Courier New", 11, FontStyle.Bold))
-                    {
-                        Bc.Font = tstFont;
-                    }
+                    Bc.Font = tstFont;
                     scx += css;
                     Bc.DrawOnCanvas(e.Graphics, new PointF(0.1f, scx));
                 }

@@ -350,6 +350,7 @@ namespace EVRATRO.Models
             MoreDrawTimeWorker = new BackgroundWorker();
             DrawTimeTableWorker = new BackgroundWorker();
             DrawResultWorker = new BackgroundWorker();
+            DrawResultCountWorker = new BackgroundWorker();
             BalanceWorker = new BackgroundWorker();
             ChangebleGameWorker = new BackgroundWorker();
 
@@ -361,6 +362,7 @@ namespace EVRATRO.Models
             BackTimer.Tick += new EventHandler(BackTimer_Tick);
 
             //declare timer
+            if (BalanceTimer != null) BalanceTimer.Dispose();
             BalanceTimer = new Timer();
             BalanceTimer.Enabled = true;
             BalanceTimer.Start();
@@ -418,8 +420,9 @@ namespace EVRATRO.Models
                 {
                     // BetTimeOutFlage closes betting near the draw and during reloads. BetFlage
                     // blocks a second F1 while this one is being assembled, and the finally block
-                    // sets it back to true on every path.
-                    if (!BetTimeOutFlage && BetFlage)
+                    // sets it back to true on every path. BuyTicketFlage blocks it while the last
+                    // slip is still being sold.
+                    if (!BetTimeOutFlage && BetFlage && !BuyTicketFlage)
                     {
                         BetFlage = false;
                         var roleId = GlobalVarController.Instance.SessionItem["RoleId"].ToString();
@@ -454,7 +457,7 @@ namespace EVRATRO.Models
 
                                 // Both DrawTime and DrawTimeId get the displayed time text of the
                                 // selected item, not its "id" value. Any exception here ends the
-                                // attempt with no message.
+                                // attempt with its message.
                                 DrawTime = this.CtrBetDropDown[0].GetItemText(this.CtrBetDropDown[0].Items[this.CtrBetDropDown[0].SelectedIndex]);
                                 DrawTimeId = DrawTime;
                                 // This only queues the purchase; the request goes out on a later
@@ -483,7 +486,9 @@ namespace EVRATRO.Models
                     }
                 }
                 catch (Exception ex)
-                { }
+                {
+                    MessageBox.Show(ex.Message, "Exception", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
                 finally
                 {
                     // Runs as soon as the worker is queued, before the server answers. The draw
@@ -525,7 +530,7 @@ namespace EVRATRO.Models
                 // The drawtimetable reply is split on '_': [0] is the server date or "Time Out",
                 // [1] the draw date, [2] the server time, [3] the admin time and [4] the last
                 // result. Indexes up to 3 are read before the "Time Out" test, so a shorter reply
-                // throws and the outer catch ends the purchase with no message.
+                // throws and the outer catch ends the purchase with its message.
                 String drawtimetable = new WebServiceController().TextResponse(AppGameID.ToString(), "drawtimetable");
                 var drawtimetableArray = drawtimetable.Split('_');
                 var ServerDate = drawtimetableArray[0];
@@ -606,6 +611,11 @@ namespace EVRATRO.Models
                                 InsertBetStr = InsertBetStr + BuyerName;
                                 Boolean SMS = false;
                                 DataTable dt = new WebServiceController().TableResponse(InsertBetStr, "insertcrsbet");
+                                // A call that failed on its way comes back as an empty table.
+                                if (dt.Rows.Count == 0)
+                                {
+                                    MessageBox.Show("Failed: Try After Some Time.");
+                                }
                                 // Each row's Status is "code_balance_bets". A positive code means
                                 // success, with [1] the new balance and [2] a comma list of
                                 // key=value ticket fields. -1, -2 and -3 each show their own
@@ -653,7 +663,9 @@ namespace EVRATRO.Models
                                                 printDocument.Print();
                                             }
                                             catch (Exception ex)
-                                            { }
+                                            {
+                                                MessageBox.Show(ex.Message, "Exception", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                            }
                                         }
                                         else if (!SMS)
                                         {
@@ -679,6 +691,10 @@ namespace EVRATRO.Models
                                     }
                                 }
                             }
+                            else
+                            {
+                                MessageBox.Show("Failed: Check Balance.");
+                            }
                         }
                         else
                         {
@@ -697,6 +713,7 @@ namespace EVRATRO.Models
             }
             catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "Exception", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -1039,16 +1056,11 @@ namespace EVRATRO.Models
         //key press
         public void txt_NeumericKeyPress(object sender, KeyPressEventArgs e)
         {
-            // Lets digits, control keys such as Backspace, and one '-' per box through. Only typed
-            // keys pass through this filter; text set by code or pasted is not checked.
+            // Lets digits and control keys such as Backspace through. Only typed keys pass through
+            // this filter; text set by code or pasted is not checked.
             if (sender is TextBox)
             {
-                TextBox obj = (TextBox)sender;
-                if (e.KeyChar == '-' && obj.Text.IndexOf('-') == -1)
-                {
-                    e.Handled = false;
-                }
-                else if (!Char.IsDigit(e.KeyChar) && !Char.IsControl(e.KeyChar))
+                if (!Char.IsDigit(e.KeyChar) && !Char.IsControl(e.KeyChar))
                 {
                     e.Handled = true;
                 }
@@ -1516,8 +1528,8 @@ namespace EVRATRO.Models
         //timer tick for buying tciket
         public void BetTimer_Tick(object sender, EventArgs e, BackgroundWorker BuyTicketWorker)
         {
-            // IsBusy plus the flag keep this to one run. The worker clears BuyTicketFlage as it
-            // starts, so each purchase is sent once and is not retried.
+            // IsBusy plus the flag keep this to one run. The worker clears BuyTicketFlage only as
+            // it ends, so each purchase is sent once and is not retried.
             if (!BuyTicketWorker.IsBusy && BuyTicketFlage)
             {
                 BuyTicketWorker.RunWorkerAsync();
@@ -1731,12 +1743,15 @@ namespace EVRATRO.Models
         {
             try
             {
-                // Cleared before BuyTicket so each purchase is attempted only once.
-                BuyTicketFlage = false;
+                // Cleared once BuyTicket has ended, so the bet timer waits for the answer.
                 this.BuyTicket(BetDictionary, BetList, BetQty, BetAmt, MoreHands);
             }
             catch (Exception ex)
             { }
+            finally
+            {
+                BuyTicketFlage = false;
+            }
         }
 
         //background worker for claim
@@ -1760,7 +1775,9 @@ namespace EVRATRO.Models
                         printDocument.Print();
                     }
                     catch (Exception ex)
-                    { }
+                    {
+                        MessageBox.Show(ex.Message, "Exception", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    }
                 }
                 else
                 {
@@ -1769,13 +1786,15 @@ namespace EVRATRO.Models
                     NowUserBalance = "-";
                     MessageBox.Show(CResArray[1]);
                 }
-                // Not reached when the request throws, so the claim is tried again on the next
-                // tick.
-                ClaimTicketFlage = false;
             }
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message, "Exception", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            finally
+            {
+                // Also when the request throws, so a failed claim is not tried again on its own.
+                ClaimTicketFlage = false;
             }
         }
 
@@ -1839,7 +1858,9 @@ namespace EVRATRO.Models
                 printDocument.Print();
             }
             catch (Exception ex)
-            { }
+            {
+                MessageBox.Show(ex.Message, "Exception", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         //method for priting ticket
@@ -2010,6 +2031,7 @@ namespace EVRATRO.Models
                 }
 
                 //generate barcode
+                using (var barcodeFont = new Font("Microsoft Sans Serif", 11, FontStyle.Bold))
                 using (Neodynamic.WinControls.BarcodeProfessional.BarcodeProfessional barcode8 = new Neodynamic.WinControls.BarcodeProfessional.BarcodeProfessional())
                 {
                     // Code128 of the server's BarCode= value.
@@ -2019,13 +2041,14 @@ namespace EVRATRO.Models
                     barcode8.BarHeight = 0.31;
                     barcode8.Code = BetDictionary["BarCode="];
                     barcode8.CodeAlignment = Neodynamic.WinControls.BarcodeProfessional.Alignment.TopCenter;
-                    barcode8.Font = new Font("Microsoft Sans Serif", 11, FontStyle.Bold);
+                    barcode8.Font = barcodeFont;
                     c = c + ba;
                     barcode8.DrawOnCanvas(e.Graphics, new PointF(0.1f, c));
                 }
                 // Placed 90 units below the last text line, under the barcode.
-                e.Graphics.DrawString("--------------------------------------------------------", new Font("Microsoft Sans Serif", 8, FontStyle.Bold), Brushes.Black,
-                    new RectangleF(new PointF(10, b+90), new SizeF(570f, 50f)));
+                using (var lineFont = new Font("Microsoft Sans Serif", 8, FontStyle.Bold))
+                    e.Graphics.DrawString("--------------------------------------------------------", lineFont, Brushes.Black,
+                        new RectangleF(new PointF(10, b+90), new SizeF(570f, 50f)));
             }
         }
 
@@ -2040,17 +2063,20 @@ namespace EVRATRO.Models
         public void PrintScanStatus(PrintPageEventArgs e)
         {
             // Win slip for a claim; WinStatus is the amount from the claim reply.
-            var font = new Font("Microsoft Sans Serif", 8, FontStyle.Bold);
-            var fontbold = new Font("Microsoft Sans Serif", 8, FontStyle.Regular);
-            var Smallfontbold = new Font("Microsoft Sans Serif", 7, FontStyle.Regular);
-            e.Graphics.DrawString(GlobalVarController.GlobalInstance.SessionItem["Description"].ToString(),
-                new Font("Microsoft Sans Serif", 10, FontStyle.Bold), Brushes.Black, new PointF(5, 2));
-            e.Graphics.DrawString("Congratulations! " , new Font("Microsoft Sans Serif", 10, FontStyle.Bold), Brushes.Black,
-                            new RectangleF(new PointF(20, 20), new SizeF(570f, 50f)));
-            e.Graphics.DrawString("Yuo have won Amt. " + WinStatus, font, Brushes.Black,
-                            new PointF(5, 42));
-            e.Graphics.DrawString("--------------------------------------- ", font, Brushes.Black,
-                            new PointF(5, 72));
+            using (var font = new Font("Microsoft Sans Serif", 8, FontStyle.Bold))
+            using (var fontbold = new Font("Microsoft Sans Serif", 8, FontStyle.Regular))
+            using (var Smallfontbold = new Font("Microsoft Sans Serif", 7, FontStyle.Regular))
+            using (var headFont = new Font("Microsoft Sans Serif", 10, FontStyle.Bold))
+            {
+                e.Graphics.DrawString(GlobalVarController.GlobalInstance.SessionItem["Description"].ToString(),
+                    headFont, Brushes.Black, new PointF(5, 2));
+                e.Graphics.DrawString("Congratulations! " , headFont, Brushes.Black,
+                                new RectangleF(new PointF(20, 20), new SizeF(570f, 50f)));
+                e.Graphics.DrawString("Yuo have won Amt. " + WinStatus, font, Brushes.Black,
+                                new PointF(5, 42));
+                e.Graphics.DrawString("--------------------------------------- ", font, Brushes.Black,
+                                new PointF(5, 72));
+            }
         }
     }
 }

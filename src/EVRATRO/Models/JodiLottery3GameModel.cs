@@ -630,9 +630,11 @@ namespace EVRATRO.Models
             MoreDrawTimeWorker = new BackgroundWorker();
             DrawTimeTableWorker = new BackgroundWorker();
             DrawResultWorker = new BackgroundWorker();
+            DrawResultCountWorker = new BackgroundWorker();
             BalanceWorker = new BackgroundWorker();
             ChangebleGameWorker = new BackgroundWorker();
             //---------------------------
+            if (BalanceTimer != null) BalanceTimer.Dispose();
             BalanceTimer = new System.Windows.Forms.Timer();
             BalanceTimer.Enabled = true;
             BalanceTimer.Start();
@@ -1108,7 +1110,7 @@ namespace EVRATRO.Models
                 List<String> FList = new List<String>();
                 // Crate Family String
 
-                FList.Add("");
+                FList.Add("00,05,50,55");
                 FList.Add("01,10,60,06,56,65,51,15");
                 FList.Add("02,20,07,57,75,25,52,70");
                 FList.Add("03,30,80,08,58,85,35,53");
@@ -1140,7 +1142,7 @@ namespace EVRATRO.Models
                 FList.Add("29,74,47,79,97,92,42,24");
                 FList.Add("30,85,58,03,35,53,80,08");
                 FList.Add("31,86,68,13,63,36,18,81");
-                FList.Add("32,87,78,32,37,73,28,82");
+                FList.Add("32,87,78,23,37,73,28,82");
                 FList.Add("33,88,38,83");
                 FList.Add("34,89,98,43,48,84,39,93");
                 FList.Add("35,80,08,53,85,58,30,03");
@@ -1157,11 +1159,11 @@ namespace EVRATRO.Models
                 FList.Add("46,91,19,64,96,69,41,14");
                 FList.Add("47,92,29,74,97,79,42,24");
                 FList.Add("48,93,39,84,98,89,43,34");
-                FList.Add("49,99,49,94");
+                FList.Add("49,99,44,94");
                 FList.Add("50,05,55,00");
                 FList.Add("51,06,60,15,10,01,65,56");
                 FList.Add("52,07,70,25,20,02,75,57");
-                FList.Add("53,08,80,35,30,03,30,58");
+                FList.Add("53,08,80,35,30,03,85,58");
                 FList.Add("54,09,90,45,40,04,95,59");
                 FList.Add("55,00,05,50");
                 FList.Add("56,01,10,65,06,60,15,51");
@@ -1179,7 +1181,7 @@ namespace EVRATRO.Models
                 FList.Add("68,13,31,18,81,36,63,86");
                 FList.Add("69,14,41,19,91,46,64,96");
                 FList.Add("70,25,52,07,75,57,20,02");
-                FList.Add("71,26,62,17,76,62,21,12");
+                FList.Add("71,26,62,17,76,67,21,12");
                 FList.Add("72,27,77,22");
                 FList.Add("73,28,82,37,78,87,23,32");
                 FList.Add("74,29,92,47,79,97,24,42");
@@ -1204,7 +1206,7 @@ namespace EVRATRO.Models
                 FList.Add("93,98,89,39,48,84,34,43");
                 FList.Add("94,44,99,49");
                 FList.Add("95,40,04,59,90,09,45,54");
-                FList.Add("96,41,14,69,96,19,46,64");
+                FList.Add("96,41,14,69,91,19,46,64");
                 FList.Add("97,42,24,79,92,29,47,74");
                 FList.Add("98,43,34,89,93,39,48,84");
                 FList.Add("99,44,94,49");
@@ -1217,8 +1219,7 @@ namespace EVRATRO.Models
                 for (int indx = 0; indx < pttArray.Length; indx++)
                 {
                     // Entries are parsed to int before use, so "05" becomes key "5", matching the
-                    // grid's unpadded keys. A repeated number in an entry gets the stake added
-                    // once per occurrence.
+                    // grid's unpadded keys.
                     int t = Convert.ToInt32(pttArray[indx]);
                     if (JDTxtDictionary.ContainsKey(t.ToString()))
                     {
@@ -1357,10 +1358,10 @@ namespace EVRATRO.Models
                 //buy bar code
                 try
                 {
-                    // Buying needs the draw to be open (not timed out) and BetFlage set. Only
-                    // session roles "6" and "1" may buy, and there must be at least one upcoming
-                    // draw time.
-                    if (BetTimeOutFlage == false && BetFlage == true)
+                    // Buying needs the draw to be open (not timed out), BetFlage set and the last
+                    // slip sold. Only session roles "6" and "1" may buy, and there must be at least
+                    // one upcoming draw time.
+                    if (BetTimeOutFlage == false && BetFlage == true && BuyTicketFlage == false)
                     {
                         JDBetSr = JDSelectedSr;
                         BetGameID = GameID;
@@ -1428,10 +1429,10 @@ namespace EVRATRO.Models
                     }
                     else
                     {
-                        MessageBox.Show("Game Time Out.");
+                        MessageBox.Show(BuyTicketFlage ? "Wait... try next time" : "Game Time Out.");
                     }
                 }
-                catch (Exception) { }
+                catch (Exception ex) { MessageBox.Show(ex.Message, "Exception", MessageBoxButtons.OK, MessageBoxIcon.Error); }
                 finally
                 {
                     BetFlage = true;
@@ -1443,7 +1444,7 @@ namespace EVRATRO.Models
         public void StartBuyTicketWorker(int MoreHands, Dictionary<string, String> BetDictionary, List<string> BetList)
         {
             JDAllBetFlage = false;
-            BackgroundWorker BuyTicketWorker = new BackgroundWorker();
+            BuyTicketWorker = new BackgroundWorker();
             BuyTicketFlage = true;
             LblDictionary["Message"].Text = "Please wait...";
             // Qty and amount are captured here from the fields F1 just set. The ClearBet call
@@ -1464,8 +1465,8 @@ namespace EVRATRO.Models
             string chkgame = new WebServiceController().TextResponse(AppGameID.ToString(), "drawtimetable");
             // The "drawtimetable" reply is "_"-separated. Index 0 is the timeout text, 1 is the
             // draw time sent on the receipt, 2 and 3 are read into locals, and 4 is a serial. At
-            // least five parts are needed, or the later index reads throw inside the worker, where
-            // the exception is swallowed.
+            // least five parts are needed, or the later index reads throw inside the worker, which
+            // shows the error.
             String[] twio = chkgame.Split('_');
             String timeOut = twio[0];
             String gameTime = twio[2];
@@ -1540,6 +1541,11 @@ namespace EVRATRO.Models
                             Revceipt += BuyerName;
                             Boolean pre = false;
                             DataTable balTable = new WebServiceController().TableResponse(Revceipt, "insertjdbet");
+                            // A call that failed on its way comes back as an empty table.
+                            if (balTable.Rows.Count == 0)
+                            {
+                                MessageBox.Show("Failed: Try After Some Time.");
+                            }
                             // Each status row reads "code_balance_key=value,...". A positive code
                             // is success and carries the new balance and the printable fields.
                             // Codes -1, -2 and -3 map to the messages below, and the first failing
@@ -1580,7 +1586,7 @@ namespace EVRATRO.Models
                                         printDocument.PrintController = new StandardPrintController();
                                         printDocument.PrintPage += (sender, e) => PrintListner(sender, e, BetDictionary, BetList);
                                         try { printDocument.Print(); }
-                                        catch (Exception) { }
+                                        catch (Exception ex) { MessageBox.Show(ex.Message, "Exception", MessageBoxButtons.OK, MessageBoxIcon.Error); }
                                     }
                                     else
                                     {
@@ -2049,9 +2055,9 @@ namespace EVRATRO.Models
         }
         private void BetTimer_Tick(object sender, EventArgs e, BackgroundWorker BuyTicketWorker)
         {
-            // The buy worker starts on the first tick after purchase. Because the worker clears
-            // BuyTicketFlage as soon as it starts, a later tick sees the flag down. That tick
-            // refreshes the balance, clears the screen and stops this per-purchase timer.
+            // The buy worker starts on the first tick after purchase. Once the worker has cleared
+            // BuyTicketFlage at its end, a later tick sees the flag down. That tick refreshes the
+            // balance, clears the screen and stops this per-purchase timer.
             if (!BuyTicketWorker.IsBusy && BuyTicketFlage)
             {
                 BuyTicketWorker.RunWorkerAsync(); //buy ticket intimation..
@@ -2121,8 +2127,8 @@ namespace EVRATRO.Models
             {
                 ChangebleGameStatus = false;
                 BindChangebleGame();
-                DrawResultWorker.CancelAsync();
-                DrawResultWorker.Dispose();
+                ChangebleGameWorker.CancelAsync();
+                ChangebleGameWorker.Dispose();
                 System.GC.Collect();
             }
 
@@ -2237,12 +2243,18 @@ namespace EVRATRO.Models
         {
             try
             {
-                // The flag is lowered before the call so the timer shows the result even if
-                // BuyTicket throws. The balance shown is then whatever NowUserBalance last held.
-                BuyTicketFlage = false;
+                // The flag is lowered once the call has ended, so the timer shows the result even
+                // if BuyTicket throws. The balance shown is then whatever NowUserBalance last held.
                 BuyTicket(BetDictionary, BetList, BetQty, BetAmt, MoreHands);
             }
-            catch (Exception) { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Exception", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            finally
+            {
+                BuyTicketFlage = false;
+            }
         }
         private void ClaimTicketWorker_DoWork(object sender, DoWorkEventArgs e)
         {
@@ -2264,17 +2276,20 @@ namespace EVRATRO.Models
                     {
                         printDocument.Print();
                     }
-                    catch (Exception) { }
+                    catch (Exception ex) { MessageBox.Show(ex.Message, "Exception", MessageBoxButtons.OK, MessageBoxIcon.Error); }
                 }
                 else
                 {
                     NowUserBalance = "-";
                     MessageBox.Show(rw[1]);
                 }
-                ClaimTicketFlage = false;
             }
             catch(Exception ex) {
                 MessageBox.Show(ex.Message, "Exception", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            finally
+            {
+                ClaimTicketFlage = false;
             }
         }
         private void BalanceWorker_DoWork(object sender, DoWorkEventArgs e)
@@ -2323,7 +2338,7 @@ namespace EVRATRO.Models
             printDocument.PrintController = new StandardPrintController();
             printDocument.PrintPage += new PrintPageEventHandler((sender, e) => PrintListner(sender, e, BetDictionary, BetList));
             try { printDocument.Print(); }
-            catch (Exception) { }
+            catch (Exception ex) { MessageBox.Show(ex.Message, "Exception", MessageBoxButtons.OK, MessageBoxIcon.Error); }
         }
         public void PrintTickets(PrintPageEventArgs e, Dictionary<string, String> BetDictionary)
         {
@@ -2336,6 +2351,7 @@ namespace EVRATRO.Models
             using (Font TicketFont = new Font("Courier New", 9, FontStyle.Bold))
             using (Font TableHeadFont = new Font("Courier New", 8, FontStyle.Bold))
             using (Font TableBodyFont = new Font("Courier New", 7, FontStyle.Regular))
+            using (Font NoteFont = new Font("Courier New", 6, FontStyle.Regular))
             {
                 using (Font Font1 = new Font("Courier New", 8, FontStyle.Bold))
                 {
@@ -2427,10 +2443,11 @@ namespace EVRATRO.Models
                       TicketFont, Brushes.Black, new PointF(5, YGap));
                 YGap += +14;
                 e.Graphics.DrawString("For claiming any gift you have to show  the original " + Environment.NewLine +
-                    "acknowledgement receipt. ", new Font("Courier New", 6, FontStyle.Regular),
+                    "acknowledgement receipt. ", NoteFont,
                     Brushes.Black, new PointF(5, YGap + 0));
 
             }
+            using (Font myFont = new Font("Microsoft Sans Serif", 11, FontStyle.Bold))
             using (Neodynamic.WinControls.BarcodeProfessional.BarcodeProfessional barcode = new Neodynamic.WinControls.BarcodeProfessional.BarcodeProfessional())
             {
                 barcode.Symbology = Neodynamic.WinControls.BarcodeProfessional.Symbology.Code39;
@@ -2442,10 +2459,7 @@ namespace EVRATRO.Models
                 // uppercased hex.
                 barcode.Code = BetDictionary["BarCode="];
                 barcode.CodeAlignment = Neodynamic.WinControls.BarcodeProfessional.Alignment.BelowRight;
-                using (Font myFont = new Font("Microsoft Sans Serif", 11, FontStyle.Bold))
-                {
-                    barcode.Font = myFont;
-                }
+                barcode.Font = myFont;
                 // Each extra bet row (ftk) pushes the barcode further down. The barcode is drawn
                 // in inches, so these offsets are inch values while the text above uses page
                 // units.
