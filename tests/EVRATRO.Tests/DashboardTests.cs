@@ -74,14 +74,20 @@ namespace EVRATRO.Tests
             Ui.Run(() => dashboard.txt_ClaimAllBarcode.Text = barcode);
             Ui.WaitForMessage("This ticket is already claimed.");
             Ui.WaitFor(() => dashboard.txt_ClaimAllBarcode.Text == "");
+            Session.Failing("barcodeclaim", () =>
+            {
+                Ui.Run(() => dashboard.txt_ClaimAllBarcode.Text = Tickets.NewBarcode());
+                Ui.WaitFor(() => dashboard.txt_ClaimAllBarcode.Text == "");
+            });
             Ui.Run(() => dashboard.Hide());
         }
 
         [Fact]
-        public void AFooterClaimThatReachesNoServerEndsAndTheBoxEmpties()
+        public void TheFooterBoxClaimsAWonTicketAndEndsAClaimThatReachesNoServer()
         {
             Dashbord1366 dashboard = Session.Dealer();
-            Session.Offline(() =>
+            Session.ClaimInBox(dashboard.txt_ClaimAllBarcode, Tickets.WonBarcode(), () => dashboard.WinStatus);
+            Session.Failing("barcodeclaim", () =>
             {
                 Ui.Run(() => dashboard.txt_ClaimAllBarcode.Text = Tickets.NewBarcode());
                 Ui.WaitFor(() => dashboard.txt_ClaimAllBarcode.Text == "");

@@ -34,9 +34,9 @@ namespace EVRATRO.Tests
         /// <summary>Logs the dealer in and returns the dashboard that opens.</summary>
         public static Dashbord1366 LoginDealer()
         {
-            Dashbord1366 before = Ui.OpenForm<Dashbord1366>();
+            Dashbord1366[] before = Ui.Run(() => Application.OpenForms.OfType<Dashbord1366>().ToArray());
             Login("dealer", "1234");
-            Ui.WaitFor(() => Application.OpenForms.OfType<Dashbord1366>().Any(f => f != before && f.Visible));
+            Ui.WaitFor(() => Application.OpenForms.OfType<Dashbord1366>().Any(f => !before.Contains(f) && f.Visible));
             return Ui.OpenForm<Dashbord1366>();
         }
 

@@ -119,21 +119,6 @@ namespace EVRATRO.Tests
             Ui.WaitForMessage("No printers are installed.");
         }
 
-        /// <summary>Runs the action with the program pointed where no server answers, as when the network is down.</summary>
-        public static void Offline(Action action)
-        {
-            object url = Settings.Default["EVRATRO_ServiceReference_Service"];
-            Settings.Default["EVRATRO_ServiceReference_Service"] = "http://127.0.0.1:1/Service.asmx";
-            try
-            {
-                action();
-            }
-            finally
-            {
-                Settings.Default["EVRATRO_ServiceReference_Service"] = url;
-            }
-        }
-
         /// <summary>
         /// Runs the action with the program's server calls of one kind (their Do code) failing as
         /// on a broken network, while its other calls go through to the stand-in as before.

@@ -28,6 +28,9 @@ namespace EVRATRO.Tests
             // No printer: CUPS is looked for where none runs, so each print fails as with none
             // installed, whatever this machine has.
             Environment.SetEnvironmentVariable("CUPS_SERVER", "/nonexistent/cups.sock");
+            // The sessions the tests log in keep polling the server from the thread pool: it
+            // starts with threads enough that no sale waits for one.
+            ThreadPool.SetMinThreads(64, 64);
             ManualResetEvent ready = new ManualResetEvent(false);
             Control created = null;
             Thread thread = new Thread(() =>

@@ -99,31 +99,33 @@ namespace EVRATRO.Tests
             Assert.Equal("7", Row(grid, open).Cells["GameID"].Value.ToString());
 
             double before = Session.Balance();
-            Press(grid, won, "Claim");
-            // While the list is fetched anew after the claim, a row's button starts nothing.
-            Ui.WaitFor(() => Field<string>(window, "Action") == "history");
             Press(grid, open, "Cancel");
+            // While the list is fetched anew after the cancel, a row's button starts nothing.
+            Ui.WaitFor(() => Field<string>(window, "Action") == "history");
+            Press(grid, won, "Claim");
+            Ui.WaitForMessage("Ticket " + open + " cancelled: Rs. 100 refunded.");
             Ui.WaitFor(() => Field<Button>(window, "bt_SearchHistory").Enabled);
+            Ui.WaitFor(() => Convert.ToBoolean(Row(grid, open).Cells["Cancel"].Value));
+            Assert.False(Convert.ToBoolean(Row(grid, won).Cells["Claim"].Value));
+            Assert.Equal(before + 100, Session.Balance());
+
+            Click(window, grid, won, "Claim");
             Ui.WaitFor(() => Convert.ToBoolean(Row(grid, won).Cells["Claim"].Value));
-            Assert.False(Convert.ToBoolean(Row(grid, open).Cells["Cancel"].Value));
-            Assert.Equal(before + 90, Session.Balance());
-            Ui.WaitForMessage("No printers are installed.");
+            Assert.Equal(before + 190, Session.Balance());
             Click(window, grid, won, "Claim");
             Ui.WaitForMessage("This ticket is already claimed.");
 
             // A claim or a cancel that reaches no server is told so.
-            Session.Offline(() =>
+            Session.Failing("directclaim", () =>
             {
                 Click(window, grid, open, "Claim");
                 Ui.WaitForMessage("Failed: Try After Some Time.");
+            });
+            Session.Failing("cancel", () =>
+            {
                 Click(window, grid, open, "Cancel");
                 Ui.WaitForMessage("Failed: Try After Some Time.");
             });
-
-            Click(window, grid, open, "Cancel");
-            Ui.WaitForMessage("Ticket " + open + " cancelled: Rs. 100 refunded.");
-            Ui.WaitFor(() => Convert.ToBoolean(Row(grid, open).Cells["Cancel"].Value));
-            Assert.Equal(before + 190, Session.Balance());
             Ui.Run(() => window.Close());
         }
 
