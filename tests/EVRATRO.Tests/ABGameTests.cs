@@ -170,43 +170,8 @@ namespace EVRATRO.Tests
             Assert.Equal(sold, Session.History("7").Length);
             Assert.Equal(before, Session.Balance());
 
-            // A slip whose sale the network fails, at its first call or at the sale itself, is not
-            // sold, and the dealer is told.
-            foreach (var failure in new[] { Tuple.Create("drawtimetable", "Index was outside the bounds of the array."),
-                Tuple.Create("insertabbet", "Failed: Try After Some Time.") })
-            {
-                Session.WaitToBet(model);
-                Session.Failing(failure.Item1, () =>
-                {
-                    Ui.Run(() =>
-                    {
-                        view.txt_4.Text = "1";
-                        model.FuntionKeyHandler(Keys.F1, null);
-                    });
-                    Ui.WaitForMessage(failure.Item2, 8);
-                });
-                Session.WaitForSale(model);
-            }
-            Assert.Equal(sold, Session.History("7").Length);
-            Assert.Equal(before, Session.Balance());
-
-            // A second slip while the first is being sold is refused, and the first is sold.
-            Session.WaitToBet(model);
-            Ui.Run(() =>
-            {
-                view.txt_5.Text = "1";
-                model.FuntionKeyHandler(Keys.F1, null);
-            });
-            Ui.Run(() =>
-            {
-                view.txt_6.Text = "1";
-                model.FuntionKeyHandler(Keys.F1, null);
-            });
-            Ui.WaitForMessage("Wait... try next time");
-            Session.WaitForSale(model);
-            DataRow[] history = Session.History("7");
-            Assert.Equal(sold + 1, history.Length);
-            Assert.EndsWith(",[A5]=1", Session.TicketData(history[0]));
+            Assert.EndsWith(",[A5]=1", Session.RefusedSales(model, "7", "insertabbet", slip =>
+                new[] { view.txt_4, view.txt_5, view.txt_6 }[slip].Text = "1"));
         }
 
         [Fact]

@@ -133,42 +133,13 @@ namespace EVRATRO.Tests
             Ui.WaitForMessage("Failed: Check Balance.");
             Session.WaitForSale(model);
 
-            // A slip whose sale the network fails, at its first call or at the sale itself.
-            foreach (var failure in new[] { Tuple.Create("drawtimetable", "Index was outside the bounds of the array."),
-                Tuple.Create("insertcrsbet", "Failed: Try After Some Time.") })
-            {
-                Session.WaitToBet(model);
-                Session.Failing(failure.Item1, () =>
-                {
-                    Ui.Run(() =>
-                    {
-                        Row((view.txt_ct0, "1"), (view.txt_ct1, "2"), (view.txt_ct2, "3"), (view.txt_qty0, "1"));
-                        model.FuntionKeyHandler(Keys.F1, null);
-                    });
-                    Ui.WaitForMessage(failure.Item2, 8);
-                });
-                Session.WaitForSale(model);
-            }
             Assert.Equal(sold, Session.History("10").Length);
             Assert.Equal(before, Session.Balance());
 
-            // A second slip while the first is being sold is refused, and the first is sold.
-            Session.WaitToBet(model);
-            Ui.Run(() =>
-            {
-                Row((view.txt_ct0, "4"), (view.txt_ct1, "5"), (view.txt_ct2, "6"), (view.txt_qty0, "1"));
-                model.FuntionKeyHandler(Keys.F1, null);
-            });
-            Ui.Run(() =>
-            {
-                Row((view.txt_ct0, "7"), (view.txt_ct1, "8"), (view.txt_ct2, "9"), (view.txt_qty0, "1"));
-                model.FuntionKeyHandler(Keys.F1, null);
-            });
-            Ui.WaitForMessage("Wait... try next time");
-            Session.WaitForSale(model);
-            DataRow[] history = Session.History("10");
-            Assert.Equal(sold + 1, history.Length);
-            Assert.Contains(",[ST1]=456-1", Session.TicketData(history[0]));
+            string[] digits = { "123", "456", "789" };
+            Assert.Contains(",[ST1]=456-1", Session.RefusedSales(model, "10", "insertcrsbet", slip =>
+                Row((view.txt_ct0, digits[slip].Substring(0, 1)), (view.txt_ct1, digits[slip].Substring(1, 1)),
+                    (view.txt_ct2, digits[slip].Substring(2, 1)), (view.txt_qty0, "1"))));
         }
 
         [Fact]

@@ -143,45 +143,8 @@ namespace EVRATRO.Tests
         [Fact]
         public void SlipsThatCannotBeSoldAreRefusedWithAMessage()
         {
-            double before = Session.Balance();
-            int sold = Session.History("9").Length;
-
-            // A slip whose sale the network fails, at its first call or at the sale itself.
-            foreach (var failure in new[] { Tuple.Create("drawtimetable", "Index was outside the bounds of the array."),
-                Tuple.Create("insertjdbet", "Failed: Try After Some Time.") })
-            {
-                Session.WaitToBet(model);
-                Session.Failing(failure.Item1, () =>
-                {
-                    Ui.Run(() =>
-                    {
-                        view.txt_JD12.Text = "1";
-                        model.FuntionKeyHandler(Keys.F1, null);
-                    });
-                    Ui.WaitForMessage(failure.Item2, 8);
-                });
-                Session.WaitForSale(model);
-            }
-            Assert.Equal(sold, Session.History("9").Length);
-            Assert.Equal(before, Session.Balance());
-
-            // A second slip while the first is being sold is refused, and the first is sold.
-            Session.WaitToBet(model);
-            Ui.Run(() =>
-            {
-                view.txt_JD34.Text = "1";
-                model.FuntionKeyHandler(Keys.F1, null);
-            });
-            Ui.Run(() =>
-            {
-                view.txt_JD56.Text = "1";
-                model.FuntionKeyHandler(Keys.F1, null);
-            });
-            Ui.WaitForMessage("Wait... try next time");
-            Session.WaitForSale(model);
-            DataRow[] history = Session.History("9");
-            Assert.Equal(sold + 1, history.Length);
-            Assert.EndsWith(",[A34]=1", Session.TicketData(history[0]));
+            Assert.EndsWith(",[A34]=1", Session.RefusedSales(model, "9", "insertjdbet", slip =>
+                new[] { view.txt_JD12, view.txt_JD34, view.txt_JD56 }[slip].Text = "1"));
         }
 
         [Fact]

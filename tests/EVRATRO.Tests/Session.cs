@@ -120,6 +120,48 @@ namespace EVRATRO.Tests
         }
 
         /// <summary>
+        /// Sells slips of the game, each written on its view by the fill (slip 0, 1 or 2): a slip
+        /// whose sale the network fails, at its first call or at the sale call itself, is told and
+        /// not sold; a second slip while the first is being sold is refused, and the first is sold.
+        /// Gives the first slip's ticket data.
+        /// </summary>
+        public static string RefusedSales(BaseModel model, string gameId, string sale, Action<int> fill)
+        {
+            double before = Balance();
+            int sold = History(gameId).Length;
+            foreach (var failure in new[] { Tuple.Create("drawtimetable", "Index was outside the bounds of the array."),
+                Tuple.Create(sale, "Failed: Try After Some Time.") })
+            {
+                WaitToBet(model);
+                Failing(failure.Item1, () =>
+                {
+                    Ui.Run(() =>
+                    {
+                        fill(0);
+                        model.FuntionKeyHandler(Keys.F1, null);
+                    });
+                    Ui.WaitForMessage(failure.Item2, 8);
+                });
+                WaitForSale(model);
+            }
+            Assert.Equal(sold, History(gameId).Length);
+            Assert.Equal(before, Balance());
+
+            WaitToBet(model);
+            foreach (int slip in new[] { 1, 2 })
+                Ui.Run(() =>
+                {
+                    fill(slip);
+                    model.FuntionKeyHandler(Keys.F1, null);
+                });
+            Ui.WaitForMessage("Wait... try next time");
+            WaitForSale(model);
+            DataRow[] history = History(gameId);
+            Assert.Equal(sold + 1, history.Length);
+            return TicketData(history[0]);
+        }
+
+        /// <summary>
         /// Runs the action with the program's server calls of one kind (their Do code) failing as
         /// on a broken network, while its other calls go through to the stand-in as before.
         /// </summary>
