@@ -147,15 +147,7 @@ namespace EVRATRO.Tests
         {
             string barcode = Tickets.WonBarcode();
             Session.ClaimInBox(view.txt_ClaimAllBarcode, barcode, () => model.WinStatus);
-
-            // A claim that the network fails ends with its error, and the box takes the next scan.
-            Ui.WaitFor(() => !model.ClaimTicketFlage && view.txt_ClaimAllBarcode.Text == "");
-            Session.Failing("barcodeclaim", () =>
-            {
-                Ui.Run(() => view.txt_ClaimAllBarcode.Text = barcode);
-                Ui.WaitForMessage("Index was outside the bounds of the array.");
-                Ui.WaitFor(() => !model.ClaimTicketFlage && view.txt_ClaimAllBarcode.Text == "", 5);
-            });
+            Session.FailedClaimInBox(model, view.txt_ClaimAllBarcode, barcode);
         }
     }
 }

@@ -152,15 +152,7 @@ namespace EVRATRO.Tests
         {
             string barcode = Tickets.WonBarcode();
             Session.ClaimInBox(view.txt_BarCode, barcode, () => model.WinStatus);
-
-            // A claim that the network fails ends with its error, and the box takes the next scan.
-            Ui.WaitFor(() => !model.ClaimTicketFlage && view.txt_BarCode.Text == "");
-            Session.Failing("barcodeclaim", () =>
-            {
-                Ui.Run(() => view.txt_BarCode.Text = barcode);
-                Ui.WaitForMessage("Index was outside the bounds of the array.");
-                Ui.WaitFor(() => !model.ClaimTicketFlage && view.txt_BarCode.Text == "", 5);
-            });
+            Session.FailedClaimInBox(model, view.txt_BarCode, barcode);
         }
     }
 }

@@ -120,6 +120,21 @@ namespace EVRATRO.Tests
         }
 
         /// <summary>
+        /// Scans the barcode into a game's claim box while the network fails the claim: the claim
+        /// ends with its error, and the box takes the next scan.
+        /// </summary>
+        public static void FailedClaimInBox(BaseModel model, TextBox box, string barcode)
+        {
+            Ui.WaitFor(() => !model.ClaimTicketFlage && box.Text == "");
+            Failing("barcodeclaim", () =>
+            {
+                Ui.Run(() => box.Text = barcode);
+                Ui.WaitForMessage("Index was outside the bounds of the array.");
+                Ui.WaitFor(() => !model.ClaimTicketFlage && box.Text == "", 5);
+            });
+        }
+
+        /// <summary>
         /// Sells slips of the game, each written on its view by the fill (slip 0, 1 or 2): a slip
         /// whose sale the network fails, at its first call or at the sale call itself, is told and
         /// not sold; a second slip while the first is being sold is refused, and the first is sold.
