@@ -24,14 +24,6 @@ namespace EVRATRO.Controller
 
         #endregion
 
-        /// <summary>
-        /// The game models read the session under this name.
-        /// </summary>
-        public static GlobalVarController Instance
-        {
-            get { return GlobalInstance; }
-        }
-
         public string this[string key]
         {
             get { return SessionItem[key]; }

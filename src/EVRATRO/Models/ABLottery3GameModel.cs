@@ -602,11 +602,11 @@ namespace EVRATRO.Models
 
             // BFTimeOut is the number of seconds before a draw in which betting closes; timer_Tick
             // compares it with the countdown.
-            BFTimeOut = System.Convert.ToInt32(GlobalVarController.Instance.SessionItem["BFTimeOut"].ToString());
+            BFTimeOut = System.Convert.ToInt32(GlobalVarController.GlobalInstance.SessionItem["BFTimeOut"].ToString());
 
             UserId = GlobalVarController.GlobalInstance.SessionItem["UserId"].ToString();
-            UserType = GlobalVarController.Instance.SessionItem["UserType"].ToString();
-            TodayDate = GlobalVarController.Instance.SessionItem["TodayDate"].ToString();
+            UserType = GlobalVarController.GlobalInstance.SessionItem["UserType"].ToString();
+            TodayDate = GlobalVarController.GlobalInstance.SessionItem["TodayDate"].ToString();
 
             LblDictionary["TodayDate"].Text = (Convert.ToDateTime(GlobalVarController.GlobalInstance.SessionItem["TodayDate"])).ToString("dd-MM-yyyy");
             LblDictionary["UserId"].Text = GlobalVarController.GlobalInstance.SessionItem["UserName"];
@@ -690,7 +690,7 @@ namespace EVRATRO.Models
                     {
 
                         BetFlage = false;
-                        String Role = GlobalVarController.Instance.SessionItem["RoleId"].ToString();
+                        String Role = GlobalVarController.GlobalInstance.SessionItem["RoleId"].ToString();
                         // Only role IDs 6 and 1 may place bets.
                         if (Role.Equals("6") || Role.Equals("1"))
                         {
@@ -1878,11 +1878,11 @@ namespace EVRATRO.Models
                     {
                         using (Font HeadFont = new System.Drawing.Font("Courier New", 8, FontStyle.Bold))
                         {
-                            e.Graphics.DrawString(GlobalVarController.Instance.SessionItem["Description"].ToString(), HeadFont, Brushes.Black, new PointF(10, 2));
+                            e.Graphics.DrawString(GlobalVarController.GlobalInstance.SessionItem["Description"].ToString(), HeadFont, Brushes.Black, new PointF(10, 2));
                         }
 
                         e.Graphics.DrawString("Receipt NO.: " + BetDictionary["ReceiptId="], printFont, Brushes.Black, new PointF(5, 18));
-                        e.Graphics.DrawString("UserID: " + GlobalVarController.Instance.SessionItem["UserName"], printFont, Brushes.Black, new PointF(5, 32));
+                        e.Graphics.DrawString("UserID: " + GlobalVarController.GlobalInstance.SessionItem["UserName"], printFont, Brushes.Black, new PointF(5, 32));
                         e.Graphics.DrawString("DrawTime " + BetDictionary["DrawTime="], printFont, Brushes.Black, new RectangleF(new PointF(5, 46), new SizeF(570, 50)));
 
                         e.Graphics.DrawString("Date: " + BetDictionary["DrawDate="], printFont, Brushes.Black, new RectangleF(new PointF(5, 60), new SizeF(570, 50)));

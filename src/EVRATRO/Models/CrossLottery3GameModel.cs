@@ -333,10 +333,10 @@ namespace EVRATRO.Models
             this.PrintStatus = Convert.ToBoolean(GameInfo["PrintStatus"]);
             this.PaltiWinRate = Convert.ToDouble(GameInfo["PaltiWinRate"]);
             // Seconds before the draw during which betting is refused; compared in timer_Tick.
-            BFTimeOut = Convert.ToInt32(GlobalVarController.Instance.SessionItem["BFTimeOut"].ToString());
+            BFTimeOut = Convert.ToInt32(GlobalVarController.GlobalInstance.SessionItem["BFTimeOut"].ToString());
             UserId = GlobalVarController.GlobalInstance.SessionItem["UserId"].ToString();
-            UserType = GlobalVarController.Instance.SessionItem["UserType"].ToString();
-            TodayDate = GlobalVarController.Instance.SessionItem["TodayDate"].ToString();
+            UserType = GlobalVarController.GlobalInstance.SessionItem["UserType"].ToString();
+            TodayDate = GlobalVarController.GlobalInstance.SessionItem["TodayDate"].ToString();
 
             //bind ui
             this.LblDictionary["TodayDate"].Text = Convert.ToDateTime(GlobalVarController.GlobalInstance.SessionItem["TodayDate"]).ToString("dd-MM-yyyy");
@@ -425,7 +425,7 @@ namespace EVRATRO.Models
                     if (!BetTimeOutFlage && BetFlage && !BuyTicketFlage)
                     {
                         BetFlage = false;
-                        var roleId = GlobalVarController.Instance.SessionItem["RoleId"].ToString();
+                        var roleId = GlobalVarController.GlobalInstance.SessionItem["RoleId"].ToString();
                         // Only role ids "6" and "1" may buy, compared as strings.
                         if (roleId.Equals("6") || roleId.Equals("1"))
                         {
@@ -1879,14 +1879,14 @@ namespace EVRATRO.Models
                 {
                     using (var headerFont = new Font("Courier New", 8, FontStyle.Bold))
                     {
-                        e.Graphics.DrawString(GlobalVarController.Instance.SessionItem["Description"].ToString(), headerFont, Brushes.Black,
+                        e.Graphics.DrawString(GlobalVarController.GlobalInstance.SessionItem["Description"].ToString(), headerFont, Brushes.Black,
                                         new PointF(10, 2));
                     }
                     // These keys must all be present or the indexer throws: ReceiptId=, DrawTime=,
                     // DrawDate=, TicketTime=, MachineId=, GameName=, Qty=, Amt= and BarCode=.
                     e.Graphics.DrawString("Receipt NO.: " + BetDictionary["ReceiptId="], fontbold, Brushes.Black,
                                     new PointF(5, 18));
-                    e.Graphics.DrawString("UserID: " + GlobalVarController.Instance.SessionItem["UserName"], fontbold, Brushes.Black,
+                    e.Graphics.DrawString("UserID: " + GlobalVarController.GlobalInstance.SessionItem["UserName"], fontbold, Brushes.Black,
                                     new PointF(5, 32));
                     e.Graphics.DrawString("DrawTime " + BetDictionary["DrawTime="], fontbold, Brushes.Black,
                         new RectangleF(new PointF(5, 46), new SizeF(570f, 50f)));

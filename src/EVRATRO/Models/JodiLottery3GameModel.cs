@@ -615,10 +615,10 @@ namespace EVRATRO.Models
             PaltiWinRate = Convert.ToDouble(GameInfo["PaltiWinRate"]);
             // The session must already hold BFTimeOut, UserId, UserType, TodayDate, UserName and
             // UserBalance before the window opens.
-            BFTimeOut = Int32.Parse(Controller.GlobalVarController.Instance.SessionItem["BFTimeOut"].ToString());
+            BFTimeOut = Int32.Parse(Controller.GlobalVarController.GlobalInstance.SessionItem["BFTimeOut"].ToString());
             UserId = Controller.GlobalVarController.GlobalInstance.SessionItem["UserId"].ToString();
-            UserType = Controller.GlobalVarController.Instance.SessionItem["UserType"].ToString();
-            TodayDate = Controller.GlobalVarController.Instance.SessionItem["TodayDate"].ToString();
+            UserType = Controller.GlobalVarController.GlobalInstance.SessionItem["UserType"].ToString();
+            TodayDate = Controller.GlobalVarController.GlobalInstance.SessionItem["TodayDate"].ToString();
             LblDictionary["TodayDate"].Text = Convert.ToDateTime(Controller.GlobalVarController.GlobalInstance.SessionItem["TodayDate"]).ToString(("dd-MM-yyyy"));
             LblDictionary["UserId"].Text = Controller.GlobalVarController.GlobalInstance.SessionItem["UserName"];
             LblDictionary["UserBalance"].Text = Controller.GlobalVarController.GlobalInstance.SessionItem["UserBalance"];
@@ -1365,8 +1365,8 @@ namespace EVRATRO.Models
                     {
                         JDBetSr = JDSelectedSr;
                         BetGameID = GameID;
-                        if (Controller.GlobalVarController.Instance.SessionItem["RoleId"].ToString().Equals("6")
-                          || Controller.GlobalVarController.Instance.SessionItem["RoleId"].ToString().Equals("1"))
+                        if (Controller.GlobalVarController.GlobalInstance.SessionItem["RoleId"].ToString().Equals("6")
+                          || Controller.GlobalVarController.GlobalInstance.SessionItem["RoleId"].ToString().Equals("1"))
                         {
                             if (JDComBxDictionary["MoreDraw"].Items.Count > 0)
                             {
@@ -2356,11 +2356,11 @@ namespace EVRATRO.Models
                 using (Font Font1 = new Font("Courier New", 8, FontStyle.Bold))
                 {
                     // The header line comes from the session "Description" value.
-                    e.Graphics.DrawString((String)(GlobalVarController.Instance.SessionItem["Description"]), Font1, Brushes.Black, new PointF(10, 8));
+                    e.Graphics.DrawString((String)(GlobalVarController.GlobalInstance.SessionItem["Description"]), Font1, Brushes.Black, new PointF(10, 8));
                 }
 
                 e.Graphics.DrawString("Receipt NO.: " + BetDictionary["ReceiptId="], TicketFont, Brushes.Black, new PointF(5, 24));
-                e.Graphics.DrawString("UserID: " + GlobalVarController.Instance.SessionItem["UserName"], TicketFont, Brushes.Black, new PointF(5, 36));
+                e.Graphics.DrawString("UserID: " + GlobalVarController.GlobalInstance.SessionItem["UserName"], TicketFont, Brushes.Black, new PointF(5, 36));
                 e.Graphics.DrawString("DrawTime " + BetDictionary["DrawTime="], TicketFont, Brushes.Black, new PointF(5, 48));
                 e.Graphics.DrawString("Date: " + BetDictionary["DrawDate="], TicketFont, Brushes.Black, new PointF(5, 60));
                 e.Graphics.DrawString("Time " + BetDictionary["TicketTime="], TicketFont, Brushes.Black, new PointF(5, 72));
@@ -2492,7 +2492,7 @@ namespace EVRATRO.Models
             {
                 using (Font Font1 = new Font("Courier New", 10, FontStyle.Bold))
                 {
-                    e.Graphics.DrawString((String)(GlobalVarController.Instance.SessionItem["Description"]), Font1, Brushes.Black, new PointF(40, 2));
+                    e.Graphics.DrawString((String)(GlobalVarController.GlobalInstance.SessionItem["Description"]), Font1, Brushes.Black, new PointF(40, 2));
                     e.Graphics.DrawString("Congratulations! ", Font1, Brushes.Black, new PointF(20, 20));
                 }
 
