@@ -41,7 +41,7 @@ namespace EVRATRO.Controller
             {
                 TextResponse(GlobalVarController.GlobalInstance.SessionItem["UserId"] + "," + ex.Message, "apperror");
             }
-            return Response; ;
+            return Response;
         }
 
     }
