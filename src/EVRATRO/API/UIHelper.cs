@@ -29,7 +29,6 @@ namespace EVRATRO.API
             Brush brush = new SolidBrush(foreColor);
             var bounds = e.Bounds;
             Brush defBrush = new SolidBrush(backColor);
-            var tabPage = tabControl.TabPages[e.Index].Text;
             var format = new StringFormat();
             format.Alignment = StringAlignment.Center;
             var font = new Font("Microsoft Sans Serif", 9, FontStyle.Bold);
