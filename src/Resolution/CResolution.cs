@@ -10,7 +10,6 @@ namespace Resolution
         public CResolution(int x, int y, ref int status)
         {
             
-            Screen scr = Screen.PrimaryScreen;
             status = -1;
             int iWidth1 = x;
             int iHeight1 = y;
