@@ -23,8 +23,6 @@ namespace EVRATRO.View.Dashboard {
             }
         }
 
-
-        
         #region Windows Form Designer generated code
 
         /// <summary>

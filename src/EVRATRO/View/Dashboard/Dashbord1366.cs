@@ -34,13 +34,7 @@ namespace EVRATRO.View.Dashboard
         public BackgroundWorker ClaimTicketWorker = new BackgroundWorker();
         public bool ClaimTicketFlage = false;
 
-
-
-                public string WinStatus = "";
-
-
-
-
+        public string WinStatus = "";
 
         public Dashbord1366()
         {
@@ -307,9 +301,6 @@ namespace EVRATRO.View.Dashboard
 
         #endregion
 
-
-
-
         /// <summary>
         /// The three Load handlers share one lookup. They find the game whose registered control
         /// type matches the sender and pass the control and this form to that game's Init1366. Only
@@ -476,23 +467,11 @@ namespace EVRATRO.View.Dashboard
                     "Yuo have won Amt. " + WinStatus,
                 TitleFont, Brushes.Black, new PointF(5, 42));
 
-
-
-
-
                 e.Graphics.DrawString(
 
                 "--------------------------------------- ",
 
                 TitleFont, Brushes.Black, new PointF(5, 72));
-
-
-
-
-
-
-
-
 
             }
         }
