@@ -153,8 +153,7 @@ namespace EVRATRO.View.Dashboard
         /// </summary>
         private void Tab_DrawItem(object sender, DrawItemEventArgs e)
         {
-            System.Drawing.Color _TextColor = System.Drawing.SystemColors.ControlText;
-            _TextColor = System.Drawing.Color.Black;
+            System.Drawing.Color _TextColor = System.Drawing.Color.Black;
             string tabName = tab_gameboard.TabPages[e.Index].Text;
             UIHelper.DrawTabText(tab_gameboard, e, _TextColor, tabName);
         }
@@ -453,7 +452,6 @@ namespace EVRATRO.View.Dashboard
         }
         private void ClaimPrintListner(object sender, PrintPageEventArgs e)
         {
-            PrintDocument pd = (PrintDocument)sender;
             PrintScanStatus(e);
         }
         /// <summary>

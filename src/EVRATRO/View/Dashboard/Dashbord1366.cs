@@ -149,8 +149,7 @@ namespace EVRATRO.View.Dashboard
         }
         private void Tab_DrawItem(Object sender, DrawItemEventArgs e)
         {
-            Color forecolor = SystemColors.ControlText;
-            forecolor = Color.Black;
+            Color forecolor = Color.Black;
             String itemName = tab_gameboard.TabPages[e.Index].Text;
             UIHelper.DrawTabText(tab_gameboard, e, forecolor, itemName);
         }
@@ -446,7 +445,6 @@ namespace EVRATRO.View.Dashboard
 
         private void ClaimPrintListner(object sender, PrintPageEventArgs e)
         {
-            PrintDocument printDocument = (PrintDocument)sender;
             this.PrintScanStatus(e);
         }
         public void PrintScanStatus(PrintPageEventArgs e)
@@ -460,7 +458,7 @@ namespace EVRATRO.View.Dashboard
 
                 // The first line of the slip is the session's "Description" item. The won amount
                 // is taken from WinStatus, which the claim worker sets just before it prints.
-                e.Graphics.DrawString(GlobalVarController.GlobalInstance.SessionItem["Description"].ToString().ToString(), DetailFont, Brushes.Black, new PointF(5, 2));
+                e.Graphics.DrawString(GlobalVarController.GlobalInstance.SessionItem["Description"].ToString(), DetailFont, Brushes.Black, new PointF(5, 2));
                 e.Graphics.DrawString("Congratulations! ", DetailFont, Brushes.Black, new RectangleF(new PointF(20, 20), new SizeF(570, 50)));
 
                 e.Graphics.DrawString(
