@@ -385,7 +385,6 @@ namespace EVRATRO.View.Reports
                 // '=' is used as the key into GlobalBaseModel, and the whole reply string is
                 // passed on to that game's ReprintTicket.
                 var Data = ReprintTicket.Split(',')[0];
-                var ModelGame = Data.Split('=')[0];
                 var Game = Data.Split('=')[1];
                 GlobalVarController.GlobalBaseModel[Game].ReprintTicket(ReprintTicket);
             }
@@ -396,7 +395,6 @@ namespace EVRATRO.View.Reports
         }
         private void PrintClaimListner(object sender, PrintPageEventArgs e)
         {
-            PrintDocument pDoc = (PrintDocument)sender;
             PrintClaim(e);
         }
         private string WinStatus = "";
