@@ -461,8 +461,6 @@ namespace EVRATRO.View.Dashboard
         public void PrintScanStatus(PrintPageEventArgs e)
         {
             using (Font font2 = new Font("Microsoft Sans Serif", 8, FontStyle.Bold))
-            using (Font TitleFont = new Font("Microsoft Sans Serif", 8, FontStyle.Regular))
-            using (Font TitleFontgdi = new Font("Microsoft Sans Serif", 7, FontStyle.Regular))
             using (Font TitleCompanyFont = new Font("Microsoft Sans Serif", 10, FontStyle.Bold))
             {
                 Font printFont = TitleCompanyFont;

@@ -451,8 +451,6 @@ namespace EVRATRO.View.Dashboard
         {
 
             using (Font TitleFont = new Font("Microsoft Sans Serif", 8, FontStyle.Bold))
-            using (Font HeaderFont = new Font("Microsoft Sans Serif", 8, FontStyle.Regular))
-            using (Font DetailFontb = new Font("Microsoft Sans Serif", 7, FontStyle.Regular))
             using (Font DetailFont = new Font("Microsoft Sans Serif", 10, FontStyle.Bold))
             {
 

@@ -405,8 +405,6 @@ namespace EVRATRO.View.Reports
         public void PrintClaim(PrintPageEventArgs e)
         {
             using (Font myFont = new Font("Microsoft Sans Serif", 8, FontStyle.Bold))
-            using (Font myFontHead = new Font("Microsoft Sans Serif", 8, FontStyle.Regular))
-            using (Font myFontB = new Font("Microsoft Sans Serif", 7, FontStyle.Regular))
             {
                 using (Font myFont2 = new Font("Microsoft Sans Serif", 10, FontStyle.Bold))
                 {
