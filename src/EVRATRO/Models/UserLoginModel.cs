@@ -179,10 +179,10 @@ namespace EVRATRO.Models
                                         if (Lottery3Model.ContainsKey(row["GameId"].ToString()))
                                             modelclass = Lottery3Model[row["GameId"].ToString()];
 
-                                        Type dynamicCsvClass = Type.GetType("EVRATRO.Models." + modelclass);
-                                        if (dynamicCsvClass != null)
+                                        Type classType = Type.GetType("EVRATRO.Models." + modelclass);
+                                        if (classType != null)
                                         {
-                                            BaseModel gamemode = Activator.CreateInstance(dynamicCsvClass) as BaseModel;
+                                            BaseModel gamemode = Activator.CreateInstance(classType) as BaseModel;
                                             gamemode.GameInfo = new Dictionary<string, string>();
                                             gamemode.GameInfo.Add("AppGameId", row["AppGameId"].ToString());
                                             gamemode.GameInfo.Add("AppGame", row["AppGame"].ToString());
@@ -209,15 +209,15 @@ namespace EVRATRO.Models
 
                                             if (rootSize.Equals("1366x768"))
                                             {
-                                                dynamicCsvClass = Type.GetType("EVRATRO.View.Controls._1366." + modelclass + "1366");
-                                                object InstanceObject = Activator.CreateInstance(dynamicCsvClass);
+                                                classType = Type.GetType("EVRATRO.View.Controls._1366." + modelclass + "1366");
+                                                object InstanceObject = Activator.CreateInstance(classType);
                                                 UserControl ct = InstanceObject as UserControl;
                                                 GlobalVarController.GlobalGameModel.Add(row["GameId"].ToString(), ct);
                                             }
                                             if (rootSize.Equals("1024x768"))
                                             {
-                                                dynamicCsvClass = Type.GetType("EVRATRO.View.Controls._1024." + modelclass + "1024");
-                                                object InstanceObject = Activator.CreateInstance(dynamicCsvClass);
+                                                classType = Type.GetType("EVRATRO.View.Controls._1024." + modelclass + "1024");
+                                                object InstanceObject = Activator.CreateInstance(classType);
                                                 UserControl ct = InstanceObject as UserControl;
                                                 GlobalVarController.GlobalGameModel.Add(row["GameId"].ToString(), ct);
                                             }
