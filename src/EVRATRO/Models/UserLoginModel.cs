@@ -163,7 +163,7 @@ namespace EVRATRO.Models
                                     string Ticket= "", Win="";
                                     foreach (DataRow row in GlobalVarController.GlobalGameTable.Rows)
                                     {
-                                        if (row["AppGameId"].ToString() == "3")
+                                        if (row["AppGameId"].ToString() == AppGameID.ToString())
                                         {
                                             Ticket = Ticket + row["TicketRate"].ToString() + ",";
                                             Win = Win + row["WinRate"].ToString() + ",";
@@ -188,7 +188,7 @@ namespace EVRATRO.Models
                                             gamemode.GameInfo.Add("AppGame", row["AppGame"].ToString());
                                             gamemode.GameInfo.Add("GameId", row["GameId"].ToString());
                                             gamemode.GameInfo.Add("Game", row["Game"].ToString());
-                                            if (row["AppGameId"].ToString() == "3")
+                                            if (row["AppGameId"].ToString() == AppGameID.ToString())
                                             {
                                                 gamemode.GameInfo.Add("TicketRate", Ticket);
                                                 gamemode.GameInfo.Add("WinRate", Win);
