@@ -163,7 +163,7 @@ namespace EVRATRO.Models
                                     string Ticket= "", Win="";
                                     foreach (DataRow row in GlobalVarController.GlobalGameTable.Rows)
                                     {
-                                        if (row["AppGameId"].ToString() == "3")
+                                        if (row["AppGameId"].ToString() == AppGameID.ToString())
                                         {
                                             Ticket = Ticket + row["TicketRate"].ToString() + ",";
                                             Win = Win + row["WinRate"].ToString() + ",";
@@ -179,16 +179,16 @@ namespace EVRATRO.Models
                                         if (Lottery3Model.ContainsKey(row["GameId"].ToString()))
                                             modelclass = Lottery3Model[row["GameId"].ToString()];
 
-                                        Type dynamicCsvClass = Type.GetType("EVRATRO.Models." + modelclass);
-                                        if (dynamicCsvClass != null)
+                                        Type classType = Type.GetType("EVRATRO.Models." + modelclass);
+                                        if (classType != null)
                                         {
-                                            BaseModel gamemode = Activator.CreateInstance(dynamicCsvClass) as BaseModel;
+                                            BaseModel gamemode = Activator.CreateInstance(classType) as BaseModel;
                                             gamemode.GameInfo = new Dictionary<string, string>();
                                             gamemode.GameInfo.Add("AppGameId", row["AppGameId"].ToString());
                                             gamemode.GameInfo.Add("AppGame", row["AppGame"].ToString());
                                             gamemode.GameInfo.Add("GameId", row["GameId"].ToString());
                                             gamemode.GameInfo.Add("Game", row["Game"].ToString());
-                                            if (row["AppGameId"].ToString() == "3")
+                                            if (row["AppGameId"].ToString() == AppGameID.ToString())
                                             {
                                                 gamemode.GameInfo.Add("TicketRate", Ticket);
                                                 gamemode.GameInfo.Add("WinRate", Win);
@@ -209,15 +209,15 @@ namespace EVRATRO.Models
 
                                             if (rootSize.Equals("1366x768"))
                                             {
-                                                dynamicCsvClass = Type.GetType("EVRATRO.View.Controls._1366." + modelclass + "1366");
-                                                object InstanceObject = Activator.CreateInstance(dynamicCsvClass);
+                                                classType = Type.GetType("EVRATRO.View.Controls._1366." + modelclass + "1366");
+                                                object InstanceObject = Activator.CreateInstance(classType);
                                                 UserControl ct = InstanceObject as UserControl;
                                                 GlobalVarController.GlobalGameModel.Add(row["GameId"].ToString(), ct);
                                             }
                                             if (rootSize.Equals("1024x768"))
                                             {
-                                                dynamicCsvClass = Type.GetType("EVRATRO.View.Controls._1024." + modelclass + "1024");
-                                                object InstanceObject = Activator.CreateInstance(dynamicCsvClass);
+                                                classType = Type.GetType("EVRATRO.View.Controls._1024." + modelclass + "1024");
+                                                object InstanceObject = Activator.CreateInstance(classType);
                                                 UserControl ct = InstanceObject as UserControl;
                                                 GlobalVarController.GlobalGameModel.Add(row["GameId"].ToString(), ct);
                                             }

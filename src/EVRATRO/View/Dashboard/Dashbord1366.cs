@@ -34,13 +34,7 @@ namespace EVRATRO.View.Dashboard
         public BackgroundWorker ClaimTicketWorker = new BackgroundWorker();
         public bool ClaimTicketFlage = false;
 
-
-
-                public string WinStatus = "";
-
-
-
-
+        public string WinStatus = "";
 
         public Dashbord1366()
         {
@@ -155,8 +149,7 @@ namespace EVRATRO.View.Dashboard
         }
         private void Tab_DrawItem(Object sender, DrawItemEventArgs e)
         {
-            Color forecolor = SystemColors.ControlText;
-            forecolor = Color.Black;
+            Color forecolor = Color.Black;
             String itemName = tab_gameboard.TabPages[e.Index].Text;
             UIHelper.DrawTabText(tab_gameboard, e, forecolor, itemName);
         }
@@ -307,9 +300,6 @@ namespace EVRATRO.View.Dashboard
 
         #endregion
 
-
-
-
         /// <summary>
         /// The three Load handlers share one lookup. They find the game whose registered control
         /// type matches the sender and pass the control and this form to that game's Init1366. Only
@@ -455,44 +445,29 @@ namespace EVRATRO.View.Dashboard
 
         private void ClaimPrintListner(object sender, PrintPageEventArgs e)
         {
-            PrintDocument printDocument = (PrintDocument)sender;
             this.PrintScanStatus(e);
         }
         public void PrintScanStatus(PrintPageEventArgs e)
         {
 
             using (Font TitleFont = new Font("Microsoft Sans Serif", 8, FontStyle.Bold))
-            using (Font HeaderFont = new Font("Microsoft Sans Serif", 8, FontStyle.Regular))
-            using (Font DetailFontb = new Font("Microsoft Sans Serif", 7, FontStyle.Regular))
             using (Font DetailFont = new Font("Microsoft Sans Serif", 10, FontStyle.Bold))
             {
 
                 // The first line of the slip is the session's "Description" item. The won amount
                 // is taken from WinStatus, which the claim worker sets just before it prints.
-                e.Graphics.DrawString(GlobalVarController.GlobalInstance.SessionItem["Description"].ToString().ToString(), DetailFont, Brushes.Black, new PointF(5, 2));
+                e.Graphics.DrawString(GlobalVarController.GlobalInstance.SessionItem["Description"].ToString(), DetailFont, Brushes.Black, new PointF(5, 2));
                 e.Graphics.DrawString("Congratulations! ", DetailFont, Brushes.Black, new RectangleF(new PointF(20, 20), new SizeF(570, 50)));
 
                 e.Graphics.DrawString(
                     "Yuo have won Amt. " + WinStatus,
                 TitleFont, Brushes.Black, new PointF(5, 42));
 
-
-
-
-
                 e.Graphics.DrawString(
 
                 "--------------------------------------- ",
 
                 TitleFont, Brushes.Black, new PointF(5, 72));
-
-
-
-
-
-
-
-
 
             }
         }

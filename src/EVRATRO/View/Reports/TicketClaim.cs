@@ -385,7 +385,6 @@ namespace EVRATRO.View.Reports
                 // '=' is used as the key into GlobalBaseModel, and the whole reply string is
                 // passed on to that game's ReprintTicket.
                 var Data = ReprintTicket.Split(',')[0];
-                var ModelGame = Data.Split('=')[0];
                 var Game = Data.Split('=')[1];
                 GlobalVarController.GlobalBaseModel[Game].ReprintTicket(ReprintTicket);
             }
@@ -396,7 +395,6 @@ namespace EVRATRO.View.Reports
         }
         private void PrintClaimListner(object sender, PrintPageEventArgs e)
         {
-            PrintDocument pDoc = (PrintDocument)sender;
             PrintClaim(e);
         }
         private string WinStatus = "";
@@ -407,8 +405,6 @@ namespace EVRATRO.View.Reports
         public void PrintClaim(PrintPageEventArgs e)
         {
             using (Font myFont = new Font("Microsoft Sans Serif", 8, FontStyle.Bold))
-            using (Font myFontHead = new Font("Microsoft Sans Serif", 8, FontStyle.Regular))
-            using (Font myFontB = new Font("Microsoft Sans Serif", 7, FontStyle.Regular))
             {
                 using (Font myFont2 = new Font("Microsoft Sans Serif", 10, FontStyle.Bold))
                 {
