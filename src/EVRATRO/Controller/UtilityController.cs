@@ -91,7 +91,7 @@ namespace EVRATRO.Controller
         }
 
         //To change icon and text
-        public static void FormFadeUp(Form form)
+        public static void SetIconAndTitle(Form form)
         {
             if (UserLoginModel.icon.Equals("bt"))
             {

@@ -37,7 +37,7 @@ namespace EVRATRO.Models
         {
             icon = "bt";
             frm_view = userlogin;
-            UtilityController.FormFadeUp(userlogin);
+            UtilityController.SetIconAndTitle(userlogin);
             
             CtrLabel.Add("lbl_UserMessage", userlogin.lbl_UserMessage);
             CtrButton.Add("bt_Login", userlogin.bt_login);

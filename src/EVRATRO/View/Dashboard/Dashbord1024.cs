@@ -65,7 +65,7 @@ namespace EVRATRO.View.Dashboard
 
         private void Dashbord1024_Load(object sender, EventArgs e)
         {
-            UtilityController.FormFadeUp(this);
+            UtilityController.SetIconAndTitle(this);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.KeyEvent);
             tab_gameboard.DrawMode = TabDrawMode.OwnerDrawFixed;
             tab_gameboard.DrawItem += new DrawItemEventHandler(Tab_DrawItem);

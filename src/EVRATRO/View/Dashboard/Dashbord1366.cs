@@ -61,7 +61,7 @@ namespace EVRATRO.View.Dashboard
 
         private void Dashbord1366_Load(object sender, EventArgs e)
         {
-            UtilityController.FormFadeUp(this);
+            UtilityController.SetIconAndTitle(this);
             this.KeyDown += new KeyEventHandler(KeyEvent);
 
             // Owner drawing makes Tab_DrawItem responsible for all tab captions, which it draws in

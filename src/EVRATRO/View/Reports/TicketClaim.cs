@@ -32,7 +32,7 @@ namespace EVRATRO.View.Reports
         }
         private void ClaimTicket_Load(object sender, EventArgs e)
         {
-            UtilityController.FormFadeUp(this);
+            UtilityController.SetIconAndTitle(this);
         }
 
         private void dd_DrawTimeList_SelectedIndexChanged(object sender, EventArgs e)

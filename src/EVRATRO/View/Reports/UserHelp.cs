@@ -25,7 +25,7 @@ namespace EVRATRO.View.Reports
         }
         private void UserHelp_Load(object sender, EventArgs e)
         {
-            UtilityController.FormFadeUp(this);
+            UtilityController.SetIconAndTitle(this);
         }
     }
 }

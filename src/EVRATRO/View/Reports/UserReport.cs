@@ -27,7 +27,7 @@ namespace EVRATRO.View.Reports
         }
         private void UserReport_Load(object sender, EventArgs e)
         {
-            UtilityController.FormFadeUp(this);
+            UtilityController.SetIconAndTitle(this);
         }
 
         private void bt_Search_Click(object sender, EventArgs e)
