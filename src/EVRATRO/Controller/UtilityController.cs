@@ -61,21 +61,21 @@ namespace EVRATRO.Controller
             int iStatus = 0;
             try
             {
-                Resolution.CResolution res = new Resolution.CResolution(1366, 768, ref iStatus);
+                new Resolution.CResolution(1366, 768, ref iStatus);
                 if (iStatus == 1)
                 {
                     Result = "1366x768";
                 }
                 else
                 {
-                    res = new Resolution.CResolution(1024, 768, ref iStatus);
+                    new Resolution.CResolution(1024, 768, ref iStatus);
                     if (iStatus == 1)
                     {
                         Result = "1024x768";
                     }
                     else
                     {
-                        res = new Resolution.CResolution(1024, 768, ref iStatus);
+                        new Resolution.CResolution(1024, 768, ref iStatus);
                         Result = "1024x768";
                     }
                 }
