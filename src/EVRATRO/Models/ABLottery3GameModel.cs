@@ -1128,7 +1128,7 @@ namespace EVRATRO.Models
         //calculate bet qty and amt
         private void BetQtyAmt()
         {
-            int count = 0, qty = 0, grp = 0, end = 0, tq = 0, count2 = 0; ;
+            int count = 0, qty = 0, grp = 0, end = 0, tq = 0, count2 = 0;
             int[] tqty = new int[6];
             foreach (TextBox txtBox in BetAllTextBox)
             {
@@ -1148,7 +1148,7 @@ namespace EVRATRO.Models
                 {
                     tqty[grp] = tq;
                     tq = 0;
-                    grp++;; count2 = 0;
+                    grp++; count2 = 0;
                 }
             }
             //Method Bind with label
