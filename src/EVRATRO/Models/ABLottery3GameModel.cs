@@ -1239,7 +1239,7 @@ namespace EVRATRO.Models
                 string name = txt.Name;
                 name = name.Substring(5);
                 int lastRowT = Convert.ToInt32(name);
-                int TRowT = Convert.ToInt16(lastRowT); ;
+                int TRowT = lastRowT;
                 if (lastRowT >= 10)
                 {
                     last = 60;
@@ -1284,7 +1284,6 @@ namespace EVRATRO.Models
                 name = name.Substring(5);
                 int TColT = Convert.ToInt32(name);
 
-                int left = Convert.ToInt16(TColT); ;
                 if (BetAllTextBox[TColT].Text != "" && BetAllTextBox[TColT].Enabled == true)
                     BetAllTextBox[TColT].Text = (Convert.ToInt16(BetAllTextBox[TColT].Text) + Convert.ToInt16(txt.Text)).ToString();
                 else if (BetAllTextBox[TColT].Enabled == true)
