@@ -1828,7 +1828,6 @@ namespace EVRATRO.Models
         #region Buy Ticket Print
         private void PrintListner(object sender, System.Drawing.Printing.PrintPageEventArgs e, Dictionary<string, string> BetDictionary, List<string> BetList)
         {
-            PrintDocument printDocument = (PrintDocument)sender;
             PrintTickets(e, BetDictionary);
         }
 
@@ -2040,7 +2039,6 @@ namespace EVRATRO.Models
         //Print Claim Ticket Message
         private void ClaimPrintListner(object sender, System.Drawing.Printing.PrintPageEventArgs e)
         {
-            PrintDocument printDocument = (PrintDocument)sender;
             PrintScanStatus(e);
         }
         /// <summary>

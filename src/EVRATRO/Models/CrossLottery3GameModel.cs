@@ -1825,7 +1825,6 @@ namespace EVRATRO.Models
         public void PrintListner(object sender, PrintPageEventArgs e, Dictionary<string, string> BetDictionary, List<string> BetList)
         {
             // Prints a single page; HasMorePages is never set.
-            PrintDocument doc = (PrintDocument)sender;
             this.PrintTickets(e, BetDictionary);
         }
 
@@ -2055,7 +2054,6 @@ namespace EVRATRO.Models
         //print claimed ticket
         public void ClaimPrintListner(object sender, PrintPageEventArgs e)
         {
-            PrintDocument doc = (PrintDocument)sender;
             this.PrintScanStatus(e);
         }
 

@@ -2312,7 +2312,6 @@ namespace EVRATRO.Models
         }
         public void PrintListner(Object sender, PrintPageEventArgs e, Dictionary<string, String> BetDictionary, List<string> BetList)
         {
-            PrintDocument printDocument = (PrintDocument)sender;
             PrintTickets(e, BetDictionary);
         }
         public override void ReprintTicket(String ReprintTicket)
@@ -2481,7 +2480,6 @@ namespace EVRATRO.Models
         }
         public void ClaimPrintListner(Object sender, PrintPageEventArgs e)
         {
-            PrintDocument printDocument = (PrintDocument)sender;
             PrintScanStatus(e);
         }
         public void PrintScanStatus(PrintPageEventArgs e)
