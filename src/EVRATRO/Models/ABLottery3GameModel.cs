@@ -1216,7 +1216,6 @@ namespace EVRATRO.Models
         }
         private void txt_TextChanged(object sender, EventArgs e)
         {
-            TextBox txt = (TextBox)(sender);
             BetQtyAmt();
         }
 

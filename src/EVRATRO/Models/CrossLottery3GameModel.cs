@@ -1070,14 +1070,12 @@ namespace EVRATRO.Models
         //text changed
         public void txt_TextChanged(Object sender, EventArgs e)
         {
-            TextBox txt = (TextBox)sender;
             BetQtyAmt();
         }
 
         //checked change
         public void CheckBox_CheckedChanged(Object sender, EventArgs e)
         {
-            CheckBox chk = (CheckBox)sender;
             String V7 = this.CRSBetBoxDictionary[4].Text;
             String V8 = this.CRSBetBoxDictionary[5].Text;
             String V9 = this.CRSBetBoxDictionary[6].Text;
