@@ -831,7 +831,6 @@ namespace EVRATRO.Models
 
                     string Uip, rstring = "";
                     string pstring = "";
-                    int Prc = 0;
                     // One eight-character uppercase hex ID is made per hand and joined with '_'.
                     // For example, MoreHands 3 gives "1A2B3C4D_5E6F7A8B_9C0D1E2F". A MoreHands of
                     // 0 or 1 gives a single ID.

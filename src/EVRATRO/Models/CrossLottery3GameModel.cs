@@ -432,7 +432,6 @@ namespace EVRATRO.Models
                             // An empty draw list means no draw is open for sale.
                             if (this.CtrBetDropDown[0].Items.Count > 0)
                             {
-                                int i = 0;
                                 int local = 0;
                                 // Each label's position in CRSBetLabelList picks its name here,
                                 // giving keys such as "[ST]=" and "[AC]=".
@@ -444,7 +443,6 @@ namespace EVRATRO.Models
                                     BetList.Add(betLable.Text);
                                     BetDictionary.Add("[" + BetOn[local] + "]=", betLable.Text);
                                     local++;
-                                    i++;
                                 }
 
                                 // The totals are taken from the labels rather than recomputed, so
@@ -550,7 +548,6 @@ namespace EVRATRO.Models
 
                         var InsertBetStr = "";
                         var TicketStr = "";
-                        int ii = 0;
                         // Each hand gets its own code: the first 8 hex characters of a new GUID,
                         // upper case. Hands are joined by '_'. MoreHands = 3 gives three codes and
                         // 26 characters in all; MoreHands of 1 or less gives a single code.
@@ -932,7 +929,6 @@ namespace EVRATRO.Models
             char[] arr1 = v1.ToCharArray();
             char[] arr2 = v2.ToCharArray();
             List<string> PairList = new List<string>();
-            bool Joda = this.CheckBoxDictionary["Joda"].Checked;
 
             for (int i = 0; i < arr1.Length; i++)
             {
@@ -955,7 +951,6 @@ namespace EVRATRO.Models
             char[] arr1 = v1.ToCharArray();
             char[] arr2 = v2.ToCharArray();
             List<string> PairList = new List<string>();
-            bool Joda = this.CheckBoxDictionary["Joda"].Checked;
 
             for (int i = 0; i < arr1.Length; i++)
             {
@@ -980,7 +975,6 @@ namespace EVRATRO.Models
             char[] arr3 = v3.ToCharArray();
             List<string> PairList = new List<string>();
             List<string> PairList1 = new List<string>();
-            bool Joda = this.CheckBoxDictionary["Joda"].Checked;
 
             for (int i = 0; i < arr1.Length; i++)
             {
@@ -1015,7 +1009,6 @@ namespace EVRATRO.Models
             char[] arr3 = v3.ToCharArray();
             List<string> PairList = new List<string>();
             List<string> PairList1 = new List<string>();
-            bool Joda = this.CheckBoxDictionary["Joda"].Checked;
             for (int i = 0; i < arr1.Length; i++)
             {
                 for (int j = 0; j < arr2.Length; j++)
@@ -1868,7 +1861,6 @@ namespace EVRATRO.Models
             float a = 10;
             float b = 105;
             float c = 0;
-            int ii = 0;
             float ba = 0.1f;
             using (var fontbold = new Font("Courier New", 9, FontStyle.Bold))
             {
@@ -2016,7 +2008,6 @@ namespace EVRATRO.Models
                                 x++;
                             }
                         }
-                        ii++;
                     }
                     b = b + 15;
                     e.Graphics.DrawString("Qty. " + BetDictionary["Qty="] + "  Amt. " + BetDictionary["Amt="], fontbold, Brushes.Black,

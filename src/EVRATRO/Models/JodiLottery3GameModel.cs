@@ -2378,7 +2378,6 @@ namespace EVRATRO.Models
                 tempYGap = tempYGap + 1;
                 int rij = 1;
                 int rik = 0, tj = 0, j = 0;
-                String az = "";
                 foreach (String kt in BetDictionary.Keys)
                 {
                     // The first ten dictionary entries are the header fields printed above. Bet
@@ -2395,7 +2394,6 @@ namespace EVRATRO.Models
                             {
                                 if (tj != 0)
                                 {
-                                    az = kt;
                                     YGap += 10;
                                     XGap = 05;
                                     rij = 1;
