@@ -2472,7 +2472,7 @@ namespace EVRATRO.Models
                 else if (ftk == 9) falts = falts + 1.4f;
                 else if (ftk == 10) falts = falts + 1.5f;
                
-                tempYGap = tempYGap + (float)falts;
+                tempYGap = tempYGap + falts;
                 barcode.DrawOnCanvas(e.Graphics, new PointF(0.1f, tempYGap));
             }
         }
