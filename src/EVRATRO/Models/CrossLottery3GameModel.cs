@@ -1924,8 +1924,7 @@ namespace EVRATRO.Models
                                     first = mksc[1].Substring(0, 2);
                                     var win = Win.Split('-');
                                     second = win[0];
-                                    var Pass = Win.Split('-');
-                                    Win = Pass[1];
+                                    Win = win[1];
                                     Instock = true;
                                 }
                                 // A new group starts a new line at the left margin. Entries of the
