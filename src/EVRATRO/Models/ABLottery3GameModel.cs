@@ -1122,8 +1122,6 @@ namespace EVRATRO.Models
         }
         #endregion
 
-
-
         //calculate bet qty and amt
         private void BetQtyAmt()
         {
@@ -2064,8 +2062,6 @@ namespace EVRATRO.Models
             }
         }
         #endregion
-
-
 
     }
 }

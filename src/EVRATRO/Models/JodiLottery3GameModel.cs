@@ -214,8 +214,6 @@ namespace EVRATRO.Models
             JDTxtDictionary.Add("98", jdlottery3Game1366.txt_JD98);
             JDTxtDictionary.Add("99", jdlottery3Game1366.txt_JD99);
 
-
-
             foreach (String k in JDTxtDictionary.Keys)
             {
                 JDTxtDictionary[k].KeyPress += new KeyPressEventHandler(txt_NeumericKeyPress);
@@ -502,8 +500,6 @@ namespace EVRATRO.Models
             JDTxtDictionary.Add("97", jdlottery3Game1024.txt_JD97);
             JDTxtDictionary.Add("98", jdlottery3Game1024.txt_JD98);
             JDTxtDictionary.Add("99", jdlottery3Game1024.txt_JD99);
-
-
 
             foreach (String k in JDTxtDictionary.Keys)
             {
