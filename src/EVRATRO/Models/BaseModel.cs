@@ -206,9 +206,8 @@ namespace EVRATRO.Models
         public System.Text.StringBuilder ScanBarCode = new System.Text.StringBuilder();
 
         /// <summary>
-        /// Each worker is created once and kept for the life of the model. Calling RunWorkerAsync
-        /// while that worker is still busy throws InvalidOperationException, so check IsBusy before
-        /// starting it again.
+        /// Calling RunWorkerAsync while a worker is still busy throws InvalidOperationException, so
+        /// check IsBusy before starting it again.
         /// </summary>
         public BackgroundWorker ApplicationBlockerWorker = new BackgroundWorker();
         public BackgroundWorker AvdDrawResultWorker = new BackgroundWorker();
