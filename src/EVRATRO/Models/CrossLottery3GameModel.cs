@@ -1918,13 +1918,13 @@ namespace EVRATRO.Models
                                 var mksc = key.Split('[', ']');
                                 var first = mksc[1].Substring(0, 1);
                                 var second = mksc[1].Substring(1, 1);
-                                var Win = BetDictionary[key].ToString();
+                                var Qty = BetDictionary[key].ToString();
                                 if (mksc[1].Length > 2)
                                 {
                                     first = mksc[1].Substring(0, 2);
-                                    var win = Win.Split('-');
-                                    second = win[0];
-                                    Win = win[1];
+                                    var NumQty = Qty.Split('-');
+                                    second = NumQty[0];
+                                    Qty = NumQty[1];
                                     Instock = true;
                                 }
                                 // A new group starts a new line at the left margin. Entries of the
@@ -1933,7 +1933,7 @@ namespace EVRATRO.Models
                                 if (uNumber == "")
                                 {
                                     uNumber = first;
-                                    e.Graphics.DrawString(first + "=" + second + "-" + Win, fontbold, Brushes.Black,
+                                    e.Graphics.DrawString(first + "=" + second + "-" + Qty, fontbold, Brushes.Black,
                                         new RectangleF(new PointF(a, b), new SizeF(570f, 50f)));
                                 }
                                 else if (uNumber != first)
@@ -1944,7 +1944,7 @@ namespace EVRATRO.Models
                                     ba = ba + 0.2f;
                                     x = 0;
                                     localX = 0;
-                                    e.Graphics.DrawString(first + "=" + second + "-" + Win, fontbold, Brushes.Black,
+                                    e.Graphics.DrawString(first + "=" + second + "-" + Qty, fontbold, Brushes.Black,
                                         new RectangleF(new PointF(a, b), new SizeF(570f, 50f)));
                                 }
                                 else
@@ -1960,7 +1960,7 @@ namespace EVRATRO.Models
                                         ba = ba + 0.2f;
                                         Instock = true;
                                     }
-                                    e.Graphics.DrawString(second + "-" + Win, fontbold, Brushes.Black,
+                                    e.Graphics.DrawString(second + "-" + Qty, fontbold, Brushes.Black,
                                         new RectangleF(new PointF(a, b), new SizeF(570f, 50f)));
                                 }
 
