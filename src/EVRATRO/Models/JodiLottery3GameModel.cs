@@ -1235,27 +1235,27 @@ namespace EVRATRO.Models
         public void BetQtyAmt()
         {
             double qty = 0;
-            double amt = 0;
+            double rowQty = 0;
             double tab = 0;
             double taa = 0;
             int indx = 0;
             for (int i = 0; i < 3; i++)
             {
-                amt = 0;
+                rowQty = 0;
                 String[] tBitList = JDBetList[i];
                 for (int j = 0; j < 100; j++)
                 {
                     if (!String.IsNullOrEmpty(tBitList[j]))
                     {
-                        amt += (Convert.ToInt32(tBitList[j]));
+                        rowQty += (Convert.ToInt32(tBitList[j]));
                         qty += (Convert.ToInt32(tBitList[j]));
                     }
                 }
-                JDLblQADictionary["q" + indx].Text = amt.ToString();
+                JDLblQADictionary["q" + indx].Text = rowQty.ToString();
                 // Each row's amount is its stake total times the first ticket rate in TrWrLblList.
                 // That list only grows, so entry 0 stays the rate from the first bind. Example:
                 // stakes 10 and 5 in row 0 at rate 2 give q0 = 15 and a0 = 30.
-                taa = amt * TrWrLblList[0];
+                taa = rowQty * TrWrLblList[0];
                 tab = tab + taa;
                 JDLblQADictionary["a" + indx].Text = taa.ToString();
                 indx++;
