@@ -831,7 +831,6 @@ namespace EVRATRO.Models
 
                     string Uip, rstring = "";
                     string pstring = "";
-                    int Prc = 0;
                     // One eight-character uppercase hex ID is made per hand and joined with '_'.
                     // For example, MoreHands 3 gives "1A2B3C4D_5E6F7A8B_9C0D1E2F". A MoreHands of
                     // 0 or 1 gives a single ID.
@@ -1123,12 +1122,10 @@ namespace EVRATRO.Models
         }
         #endregion
 
-
-
         //calculate bet qty and amt
         private void BetQtyAmt()
         {
-            int count = 0, qty = 0, grp = 0, end = 0, tq = 0, count2 = 0; ;
+            int count = 0, qty = 0, grp = 0, end = 0, tq = 0, count2 = 0;
             int[] tqty = new int[6];
             foreach (TextBox txtBox in BetAllTextBox)
             {
@@ -1148,7 +1145,7 @@ namespace EVRATRO.Models
                 {
                     tqty[grp] = tq;
                     tq = 0;
-                    grp++;; count2 = 0;
+                    grp++; count2 = 0;
                 }
             }
             //Method Bind with label
@@ -1216,7 +1213,6 @@ namespace EVRATRO.Models
         }
         private void txt_TextChanged(object sender, EventArgs e)
         {
-            TextBox txt = (TextBox)(sender);
             BetQtyAmt();
         }
 
@@ -1239,7 +1235,7 @@ namespace EVRATRO.Models
                 string name = txt.Name;
                 name = name.Substring(5);
                 int lastRowT = Convert.ToInt32(name);
-                int TRowT = Convert.ToInt16(lastRowT); ;
+                int TRowT = lastRowT;
                 if (lastRowT >= 10)
                 {
                     last = 60;
@@ -1284,7 +1280,6 @@ namespace EVRATRO.Models
                 name = name.Substring(5);
                 int TColT = Convert.ToInt32(name);
 
-                int left = Convert.ToInt16(TColT); ;
                 if (BetAllTextBox[TColT].Text != "" && BetAllTextBox[TColT].Enabled == true)
                     BetAllTextBox[TColT].Text = (Convert.ToInt16(BetAllTextBox[TColT].Text) + Convert.ToInt16(txt.Text)).ToString();
                 else if (BetAllTextBox[TColT].Enabled == true)
@@ -1829,7 +1824,6 @@ namespace EVRATRO.Models
         #region Buy Ticket Print
         private void PrintListner(object sender, System.Drawing.Printing.PrintPageEventArgs e, Dictionary<string, string> BetDictionary, List<string> BetList)
         {
-            PrintDocument printDocument = (PrintDocument)sender;
             PrintTickets(e, BetDictionary);
         }
 
@@ -2041,7 +2035,6 @@ namespace EVRATRO.Models
         //Print Claim Ticket Message
         private void ClaimPrintListner(object sender, System.Drawing.Printing.PrintPageEventArgs e)
         {
-            PrintDocument printDocument = (PrintDocument)sender;
             PrintScanStatus(e);
         }
         /// <summary>
@@ -2069,8 +2062,6 @@ namespace EVRATRO.Models
             }
         }
         #endregion
-
-
 
     }
 }

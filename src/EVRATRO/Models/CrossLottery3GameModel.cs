@@ -432,7 +432,6 @@ namespace EVRATRO.Models
                             // An empty draw list means no draw is open for sale.
                             if (this.CtrBetDropDown[0].Items.Count > 0)
                             {
-                                int i = 0;
                                 int local = 0;
                                 // Each label's position in CRSBetLabelList picks its name here,
                                 // giving keys such as "[ST]=" and "[AC]=".
@@ -444,7 +443,6 @@ namespace EVRATRO.Models
                                     BetList.Add(betLable.Text);
                                     BetDictionary.Add("[" + BetOn[local] + "]=", betLable.Text);
                                     local++;
-                                    i++;
                                 }
 
                                 // The totals are taken from the labels rather than recomputed, so
@@ -550,7 +548,6 @@ namespace EVRATRO.Models
 
                         var InsertBetStr = "";
                         var TicketStr = "";
-                        int ii = 0;
                         // Each hand gets its own code: the first 8 hex characters of a new GUID,
                         // upper case. Hands are joined by '_'. MoreHands = 3 gives three codes and
                         // 26 characters in all; MoreHands of 1 or less gives a single code.
@@ -932,7 +929,6 @@ namespace EVRATRO.Models
             char[] arr1 = v1.ToCharArray();
             char[] arr2 = v2.ToCharArray();
             List<string> PairList = new List<string>();
-            bool Joda = this.CheckBoxDictionary["Joda"].Checked;
 
             for (int i = 0; i < arr1.Length; i++)
             {
@@ -955,7 +951,6 @@ namespace EVRATRO.Models
             char[] arr1 = v1.ToCharArray();
             char[] arr2 = v2.ToCharArray();
             List<string> PairList = new List<string>();
-            bool Joda = this.CheckBoxDictionary["Joda"].Checked;
 
             for (int i = 0; i < arr1.Length; i++)
             {
@@ -980,7 +975,6 @@ namespace EVRATRO.Models
             char[] arr3 = v3.ToCharArray();
             List<string> PairList = new List<string>();
             List<string> PairList1 = new List<string>();
-            bool Joda = this.CheckBoxDictionary["Joda"].Checked;
 
             for (int i = 0; i < arr1.Length; i++)
             {
@@ -1015,7 +1009,6 @@ namespace EVRATRO.Models
             char[] arr3 = v3.ToCharArray();
             List<string> PairList = new List<string>();
             List<string> PairList1 = new List<string>();
-            bool Joda = this.CheckBoxDictionary["Joda"].Checked;
             for (int i = 0; i < arr1.Length; i++)
             {
                 for (int j = 0; j < arr2.Length; j++)
@@ -1070,14 +1063,12 @@ namespace EVRATRO.Models
         //text changed
         public void txt_TextChanged(Object sender, EventArgs e)
         {
-            TextBox txt = (TextBox)sender;
             BetQtyAmt();
         }
 
         //checked change
         public void CheckBox_CheckedChanged(Object sender, EventArgs e)
         {
-            CheckBox chk = (CheckBox)sender;
             String V7 = this.CRSBetBoxDictionary[4].Text;
             String V8 = this.CRSBetBoxDictionary[5].Text;
             String V9 = this.CRSBetBoxDictionary[6].Text;
@@ -1825,7 +1816,6 @@ namespace EVRATRO.Models
         public void PrintListner(object sender, PrintPageEventArgs e, Dictionary<string, string> BetDictionary, List<string> BetList)
         {
             // Prints a single page; HasMorePages is never set.
-            PrintDocument doc = (PrintDocument)sender;
             this.PrintTickets(e, BetDictionary);
         }
 
@@ -1871,7 +1861,6 @@ namespace EVRATRO.Models
             float a = 10;
             float b = 105;
             float c = 0;
-            int ii = 0;
             float ba = 0.1f;
             using (var fontbold = new Font("Courier New", 9, FontStyle.Bold))
             {
@@ -1929,14 +1918,13 @@ namespace EVRATRO.Models
                                 var mksc = key.Split('[', ']');
                                 var first = mksc[1].Substring(0, 1);
                                 var second = mksc[1].Substring(1, 1);
-                                var Win = BetDictionary[key].ToString();
+                                var Qty = BetDictionary[key].ToString();
                                 if (mksc[1].Length > 2)
                                 {
                                     first = mksc[1].Substring(0, 2);
-                                    var win = Win.Split('-');
-                                    second = win[0];
-                                    var Pass = Win.Split('-');
-                                    Win = Pass[1];
+                                    var NumQty = Qty.Split('-');
+                                    second = NumQty[0];
+                                    Qty = NumQty[1];
                                     Instock = true;
                                 }
                                 // A new group starts a new line at the left margin. Entries of the
@@ -1945,7 +1933,7 @@ namespace EVRATRO.Models
                                 if (uNumber == "")
                                 {
                                     uNumber = first;
-                                    e.Graphics.DrawString(first + "=" + second + "-" + Win, fontbold, Brushes.Black,
+                                    e.Graphics.DrawString(first + "=" + second + "-" + Qty, fontbold, Brushes.Black,
                                         new RectangleF(new PointF(a, b), new SizeF(570f, 50f)));
                                 }
                                 else if (uNumber != first)
@@ -1956,7 +1944,7 @@ namespace EVRATRO.Models
                                     ba = ba + 0.2f;
                                     x = 0;
                                     localX = 0;
-                                    e.Graphics.DrawString(first + "=" + second + "-" + Win, fontbold, Brushes.Black,
+                                    e.Graphics.DrawString(first + "=" + second + "-" + Qty, fontbold, Brushes.Black,
                                         new RectangleF(new PointF(a, b), new SizeF(570f, 50f)));
                                 }
                                 else
@@ -1972,7 +1960,7 @@ namespace EVRATRO.Models
                                         ba = ba + 0.2f;
                                         Instock = true;
                                     }
-                                    e.Graphics.DrawString(second + "-" + Win, fontbold, Brushes.Black,
+                                    e.Graphics.DrawString(second + "-" + Qty, fontbold, Brushes.Black,
                                         new RectangleF(new PointF(a, b), new SizeF(570f, 50f)));
                                 }
 
@@ -2019,7 +2007,6 @@ namespace EVRATRO.Models
                                 x++;
                             }
                         }
-                        ii++;
                     }
                     b = b + 15;
                     e.Graphics.DrawString("Qty. " + BetDictionary["Qty="] + "  Amt. " + BetDictionary["Amt="], fontbold, Brushes.Black,
@@ -2055,7 +2042,6 @@ namespace EVRATRO.Models
         //print claimed ticket
         public void ClaimPrintListner(object sender, PrintPageEventArgs e)
         {
-            PrintDocument doc = (PrintDocument)sender;
             this.PrintScanStatus(e);
         }
 

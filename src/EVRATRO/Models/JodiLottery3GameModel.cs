@@ -214,8 +214,6 @@ namespace EVRATRO.Models
             JDTxtDictionary.Add("98", jdlottery3Game1366.txt_JD98);
             JDTxtDictionary.Add("99", jdlottery3Game1366.txt_JD99);
 
-
-
             foreach (String k in JDTxtDictionary.Keys)
             {
                 JDTxtDictionary[k].KeyPress += new KeyPressEventHandler(txt_NeumericKeyPress);
@@ -502,8 +500,6 @@ namespace EVRATRO.Models
             JDTxtDictionary.Add("97", jdlottery3Game1024.txt_JD97);
             JDTxtDictionary.Add("98", jdlottery3Game1024.txt_JD98);
             JDTxtDictionary.Add("99", jdlottery3Game1024.txt_JD99);
-
-
 
             foreach (String k in JDTxtDictionary.Keys)
             {
@@ -1239,27 +1235,27 @@ namespace EVRATRO.Models
         public void BetQtyAmt()
         {
             double qty = 0;
-            double amt = 0;
+            double rowQty = 0;
             double tab = 0;
             double taa = 0;
             int indx = 0;
             for (int i = 0; i < 3; i++)
             {
-                amt = 0;
+                rowQty = 0;
                 String[] tBitList = JDBetList[i];
                 for (int j = 0; j < 100; j++)
                 {
                     if (!String.IsNullOrEmpty(tBitList[j]))
                     {
-                        amt += (Convert.ToInt32(tBitList[j]));
+                        rowQty += (Convert.ToInt32(tBitList[j]));
                         qty += (Convert.ToInt32(tBitList[j]));
                     }
                 }
-                JDLblQADictionary["q" + indx].Text = amt.ToString();
+                JDLblQADictionary["q" + indx].Text = rowQty.ToString();
                 // Each row's amount is its stake total times the first ticket rate in TrWrLblList.
                 // That list only grows, so entry 0 stays the rate from the first bind. Example:
                 // stakes 10 and 5 in row 0 at rate 2 give q0 = 15 and a0 = 30.
-                taa = amt * TrWrLblList[0];
+                taa = rowQty * TrWrLblList[0];
                 tab = tab + taa;
                 JDLblQADictionary["a" + indx].Text = taa.ToString();
                 indx++;
@@ -2312,7 +2308,6 @@ namespace EVRATRO.Models
         }
         public void PrintListner(Object sender, PrintPageEventArgs e, Dictionary<string, String> BetDictionary, List<string> BetList)
         {
-            PrintDocument printDocument = (PrintDocument)sender;
             PrintTickets(e, BetDictionary);
         }
         public override void ReprintTicket(String ReprintTicket)
@@ -2379,7 +2374,6 @@ namespace EVRATRO.Models
                 tempYGap = tempYGap + 1;
                 int rij = 1;
                 int rik = 0, tj = 0, j = 0;
-                String az = "";
                 foreach (String kt in BetDictionary.Keys)
                 {
                     // The first ten dictionary entries are the header fields printed above. Bet
@@ -2396,7 +2390,6 @@ namespace EVRATRO.Models
                             {
                                 if (tj != 0)
                                 {
-                                    az = kt;
                                     YGap += 10;
                                     XGap = 05;
                                     rij = 1;
@@ -2475,13 +2468,12 @@ namespace EVRATRO.Models
                 else if (ftk == 9) falts = falts + 1.4f;
                 else if (ftk == 10) falts = falts + 1.5f;
                
-                tempYGap = tempYGap + (float)falts;
+                tempYGap = tempYGap + falts;
                 barcode.DrawOnCanvas(e.Graphics, new PointF(0.1f, tempYGap));
             }
         }
         public void ClaimPrintListner(Object sender, PrintPageEventArgs e)
         {
-            PrintDocument printDocument = (PrintDocument)sender;
             PrintScanStatus(e);
         }
         public void PrintScanStatus(PrintPageEventArgs e)
