@@ -2351,7 +2351,7 @@ namespace EVRATRO.Models
                 using (Font Font1 = new Font("Courier New", 8, FontStyle.Bold))
                 {
                     // The header line comes from the session "Description" value.
-                    e.Graphics.DrawString((String)(GlobalVarController.GlobalInstance.SessionItem["Description"]), Font1, Brushes.Black, new PointF(10, 8));
+                    e.Graphics.DrawString(GlobalVarController.GlobalInstance.SessionItem["Description"], Font1, Brushes.Black, new PointF(10, 8));
                 }
 
                 e.Graphics.DrawString("Receipt NO.: " + BetDictionary["ReceiptId="], TicketFont, Brushes.Black, new PointF(5, 24));
@@ -2484,7 +2484,7 @@ namespace EVRATRO.Models
             {
                 using (Font Font1 = new Font("Courier New", 10, FontStyle.Bold))
                 {
-                    e.Graphics.DrawString((String)(GlobalVarController.GlobalInstance.SessionItem["Description"]), Font1, Brushes.Black, new PointF(40, 2));
+                    e.Graphics.DrawString(GlobalVarController.GlobalInstance.SessionItem["Description"], Font1, Brushes.Black, new PointF(40, 2));
                     e.Graphics.DrawString("Congratulations! ", Font1, Brushes.Black, new PointF(20, 20));
                 }
 
